@@ -1,0 +1,821 @@
+using ANTLR = global::Antlr4.Runtime;
+using Antlr4.Runtime.Misc;
+using DFA = global::Antlr4.Runtime.Dfa.DFA;
+
+namespace com.obnefen.esper.grammar.@internal.generated
+{
+	public partial class EsperEPL2GrammarParser : Antlr4.Runtime.Parser {
+		[Antlr4.Runtime.RuleVersionAttribute(0)]
+		public CreateContextPartitionItemContext createContextPartitionItem() {
+			CreateContextPartitionItemContext _localctx = new CreateContextPartitionItemContext(Context, State);
+			EnterRule(_localctx, 158, RULE_createContextPartitionItem);
+			int _la;
+			try {
+				EnterOuterAlt(_localctx, 1);
+				{
+				State = 1414; eventProperty();
+				State = 1419;
+				ErrorHandler.Sync(this);
+				_la = TokenStream.LA(1);
+				while (_la==9 || _la==151) {
+					{
+					{
+					State = 1415;
+					_la = TokenStream.LA(1);
+					if ( !(_la==9 || _la==151) ) {
+					ErrorHandler.RecoverInline(this);
+					}
+					else {
+						ErrorHandler.ReportMatch(this);
+					    Consume();
+					}
+					State = 1416; eventProperty();
+					}
+					}
+					State = 1421;
+					ErrorHandler.Sync(this);
+					_la = TokenStream.LA(1);
+				}
+				State = 1422; Match(30);
+				State = 1423; eventFilterExpression();
+				State = 1428;
+				ErrorHandler.Sync(this);
+				switch ( Interpreter.AdaptivePredict(TokenStream,159,Context) ) {
+				case 1:
+					{
+					State = 1425;
+					ErrorHandler.Sync(this);
+					_la = TokenStream.LA(1);
+					if (_la==14) {
+						{
+						State = 1424; Match(14);
+						}
+					}
+
+					State = 1427; keywordAllowedIdent();
+					}
+					break;
+				}
+
+				}
+			}
+			catch (Antlr4.Runtime.RecognitionException re) {
+				_localctx.exception = re;
+				ErrorHandler.ReportError(this, re);
+				ErrorHandler.Recover(this, re);
+			}
+			finally {
+				ExitRule();
+			}
+			return _localctx;
+		}
+
+		[Antlr4.Runtime.RuleVersionAttribute(0)]
+		public CreateContextCoalesceItemContext createContextCoalesceItem() {
+			CreateContextCoalesceItemContext _localctx = new CreateContextCoalesceItemContext(Context, State);
+			EnterRule(_localctx, 160, RULE_createContextCoalesceItem);
+			try {
+				EnterOuterAlt(_localctx, 1);
+				{
+				State = 1430; libFunctionNoClass();
+				State = 1431; Match(30);
+				State = 1432; eventFilterExpression();
+				}
+			}
+			catch (Antlr4.Runtime.RecognitionException re) {
+				_localctx.exception = re;
+				ErrorHandler.ReportError(this, re);
+				ErrorHandler.Recover(this, re);
+			}
+			finally {
+				ExitRule();
+			}
+			return _localctx;
+		}
+
+		[Antlr4.Runtime.RuleVersionAttribute(0)]
+		public CreateContextGroupItemContext createContextGroupItem() {
+			CreateContextGroupItemContext _localctx = new CreateContextGroupItemContext(Context, State);
+			EnterRule(_localctx, 162, RULE_createContextGroupItem);
+			int _la;
+			try {
+				EnterOuterAlt(_localctx, 1);
+				{
+				State = 1434; Match(40);
+				State = 1436;
+				ErrorHandler.Sync(this);
+				_la = TokenStream.LA(1);
+				if (_la==39) {
+					{
+					State = 1435; Match(39);
+					}
+				}
+
+				State = 1438; expression();
+				State = 1439; Match(14);
+				State = 1440; ((CreateContextGroupItemContext)_localctx).i = Match(195);
+				}
+			}
+			catch (Antlr4.Runtime.RecognitionException re) {
+				_localctx.exception = re;
+				ErrorHandler.ReportError(this, re);
+				ErrorHandler.Recover(this, re);
+			}
+			finally {
+				ExitRule();
+			}
+			return _localctx;
+		}
+
+		[Antlr4.Runtime.RuleVersionAttribute(0)]
+		public CreateContextPartitionInitContext createContextPartitionInit() {
+			CreateContextPartitionInitContext _localctx = new CreateContextPartitionInitContext(Context, State);
+			EnterRule(_localctx, 164, RULE_createContextPartitionInit);
+			int _la;
+			try {
+				int _alt;
+				EnterOuterAlt(_localctx, 1);
+				{
+				State = 1442; Match(129);
+				State = 1444;
+				ErrorHandler.Sync(this);
+				_la = TokenStream.LA(1);
+				if (_la==39) {
+					{
+					State = 1443; Match(39);
+					}
+				}
+
+				State = 1446; createContextFilter();
+				State = 1451;
+				ErrorHandler.Sync(this);
+				_alt = Interpreter.AdaptivePredict(TokenStream,162,Context);
+				while (_alt!=2 && _alt!=global::Antlr4.Runtime.Atn.ATN.InvalidAltNumber) {
+					if ( _alt==1 ) {
+						{
+						{
+						State = 1447; Match(151);
+						State = 1448; createContextFilter();
+						}
+						} 
+					}
+					State = 1453;
+					ErrorHandler.Sync(this);
+					_alt = Interpreter.AdaptivePredict(TokenStream,162,Context);
+				}
+				}
+			}
+			catch (Antlr4.Runtime.RecognitionException re) {
+				_localctx.exception = re;
+				ErrorHandler.ReportError(this, re);
+				ErrorHandler.Recover(this, re);
+			}
+			finally {
+				ExitRule();
+			}
+			return _localctx;
+		}
+
+		[Antlr4.Runtime.RuleVersionAttribute(0)]
+		public CreateContextPartitionTermContext createContextPartitionTerm() {
+			CreateContextPartitionTermContext _localctx = new CreateContextPartitionTermContext(Context, State);
+			EnterRule(_localctx, 166, RULE_createContextPartitionTerm);
+			int _la;
+			try {
+				EnterOuterAlt(_localctx, 1);
+				{
+				State = 1454; Match(130);
+				State = 1456;
+				ErrorHandler.Sync(this);
+				_la = TokenStream.LA(1);
+				if (_la==39) {
+					{
+					State = 1455; Match(39);
+					}
+				}
+
+				State = 1458; createContextRangePoint();
+				}
+			}
+			catch (Antlr4.Runtime.RecognitionException re) {
+				_localctx.exception = re;
+				ErrorHandler.ReportError(this, re);
+				ErrorHandler.Recover(this, re);
+			}
+			finally {
+				ExitRule();
+			}
+			return _localctx;
+		}
+
+		[Antlr4.Runtime.RuleVersionAttribute(0)]
+		public CreateSchemaQualContext createSchemaQual() {
+			CreateSchemaQualContext _localctx = new CreateSchemaQualContext(Context, State);
+			EnterRule(_localctx, 168, RULE_createSchemaQual);
+			try {
+				EnterOuterAlt(_localctx, 1);
+				{
+				State = 1460; ((CreateSchemaQualContext)_localctx).i = Match(195);
+				State = 1461; columnList();
+				}
+			}
+			catch (Antlr4.Runtime.RecognitionException re) {
+				_localctx.exception = re;
+				ErrorHandler.ReportError(this, re);
+				ErrorHandler.Recover(this, re);
+			}
+			finally {
+				ExitRule();
+			}
+			return _localctx;
+		}
+
+		[Antlr4.Runtime.RuleVersionAttribute(0)]
+		public VariantListContext variantList() {
+			VariantListContext _localctx = new VariantListContext(Context, State);
+			EnterRule(_localctx, 170, RULE_variantList);
+			try {
+				int _alt;
+				EnterOuterAlt(_localctx, 1);
+				{
+				State = 1463; variantListElement();
+				State = 1468;
+				ErrorHandler.Sync(this);
+				_alt = Interpreter.AdaptivePredict(TokenStream,164,Context);
+				while (_alt!=2 && _alt!=global::Antlr4.Runtime.Atn.ATN.InvalidAltNumber) {
+					if ( _alt==1 ) {
+						{
+						{
+						State = 1464; Match(151);
+						State = 1465; variantListElement();
+						}
+						} 
+					}
+					State = 1470;
+					ErrorHandler.Sync(this);
+					_alt = Interpreter.AdaptivePredict(TokenStream,164,Context);
+				}
+				}
+			}
+			catch (Antlr4.Runtime.RecognitionException re) {
+				_localctx.exception = re;
+				ErrorHandler.ReportError(this, re);
+				ErrorHandler.Recover(this, re);
+			}
+			finally {
+				ExitRule();
+			}
+			return _localctx;
+		}
+
+		[Antlr4.Runtime.RuleVersionAttribute(0)]
+		public VariantListElementContext variantListElement() {
+			VariantListElementContext _localctx = new VariantListElementContext(Context, State);
+			EnterRule(_localctx, 172, RULE_variantListElement);
+			try {
+				State = 1473;
+				ErrorHandler.Sync(this);
+				switch (TokenStream.LA(1)) {
+				case 164:
+					EnterOuterAlt(_localctx, 1);
+					{
+					State = 1471; Match(164);
+					}
+					break;
+				case 47:
+				case 192:
+				case 195:
+					EnterOuterAlt(_localctx, 2);
+					{
+					State = 1472; classIdentifier();
+					}
+					break;
+				default:
+					throw new Antlr4.Runtime.NoViableAltException(this);
+				}
+			}
+			catch (Antlr4.Runtime.RecognitionException re) {
+				_localctx.exception = re;
+				ErrorHandler.ReportError(this, re);
+				ErrorHandler.Recover(this, re);
+			}
+			finally {
+				ExitRule();
+			}
+			return _localctx;
+		}
+
+		[Antlr4.Runtime.RuleVersionAttribute(0)]
+		public IntoTableExprContext intoTableExpr() {
+			IntoTableExprContext _localctx = new IntoTableExprContext(Context, State);
+			EnterRule(_localctx, 174, RULE_intoTableExpr);
+			paraphrases.Push("into-table clause");
+			try {
+				EnterOuterAlt(_localctx, 1);
+				{
+				State = 1475; Match(82);
+				State = 1476; ((IntoTableExprContext)_localctx).i = Match(195);
+				}
+				Context.Stop = TokenStream.LT(-1);
+				paraphrases.Pop();
+			}
+			catch (Antlr4.Runtime.RecognitionException re) {
+				_localctx.exception = re;
+				ErrorHandler.ReportError(this, re);
+				ErrorHandler.Recover(this, re);
+			}
+			finally {
+				ExitRule();
+			}
+			return _localctx;
+		}
+
+		[Antlr4.Runtime.RuleVersionAttribute(0)]
+		public InsertIntoExprContext insertIntoExpr() {
+			InsertIntoExprContext _localctx = new InsertIntoExprContext(Context, State);
+			EnterRule(_localctx, 176, RULE_insertIntoExpr);
+			int _la;
+			paraphrases.Push("insert-into clause");
+			try {
+				EnterOuterAlt(_localctx, 1);
+				{
+				State = 1481;
+				ErrorHandler.Sync(this);
+				switch (TokenStream.LA(1)) {
+				case 57:
+					{
+					State = 1478; ((InsertIntoExprContext)_localctx).i = Match(57);
+					}
+					break;
+				case 56:
+					{
+					State = 1479; ((InsertIntoExprContext)_localctx).r = Match(56);
+					}
+					break;
+				case 58:
+					{
+					State = 1480; ((InsertIntoExprContext)_localctx).ir = Match(58);
+					}
+					break;
+				case 51:
+					break;
+				default:
+					break;
+				}
+				State = 1483; Match(51);
+				State = 1484; classIdentifier();
+				State = 1490;
+				ErrorHandler.Sync(this);
+				_la = TokenStream.LA(1);
+				if (_la==144) {
+					{
+					State = 1485; Match(144);
+					State = 1487;
+					ErrorHandler.Sync(this);
+					_la = TokenStream.LA(1);
+					if (_la==195) {
+						{
+						State = 1486; columnList();
+						}
+					}
+
+					State = 1489; Match(145);
+					}
+				}
+
+				}
+				Context.Stop = TokenStream.LT(-1);
+				paraphrases.Pop();
+			}
+			catch (Antlr4.Runtime.RecognitionException re) {
+				_localctx.exception = re;
+				ErrorHandler.ReportError(this, re);
+				ErrorHandler.Recover(this, re);
+			}
+			finally {
+				ExitRule();
+			}
+			return _localctx;
+		}
+
+		[Antlr4.Runtime.RuleVersionAttribute(0)]
+		public ColumnListContext columnList() {
+			ColumnListContext _localctx = new ColumnListContext(Context, State);
+			EnterRule(_localctx, 178, RULE_columnList);
+			try {
+				int _alt;
+				EnterOuterAlt(_localctx, 1);
+				{
+				State = 1492; Match(195);
+				State = 1497;
+				ErrorHandler.Sync(this);
+				_alt = Interpreter.AdaptivePredict(TokenStream,169,Context);
+				while (_alt!=2 && _alt!=global::Antlr4.Runtime.Atn.ATN.InvalidAltNumber) {
+					if ( _alt==1 ) {
+						{
+						{
+						State = 1493; Match(151);
+						State = 1494; Match(195);
+						}
+						} 
+					}
+					State = 1499;
+					ErrorHandler.Sync(this);
+					_alt = Interpreter.AdaptivePredict(TokenStream,169,Context);
+				}
+				}
+			}
+			catch (Antlr4.Runtime.RecognitionException re) {
+				_localctx.exception = re;
+				ErrorHandler.ReportError(this, re);
+				ErrorHandler.Recover(this, re);
+			}
+			finally {
+				ExitRule();
+			}
+			return _localctx;
+		}
+
+		[Antlr4.Runtime.RuleVersionAttribute(0)]
+		public FromClauseContext fromClause() {
+			FromClauseContext _localctx = new FromClauseContext(Context, State);
+			EnterRule(_localctx, 180, RULE_fromClause);
+			paraphrases.Push("from clause");
+			try {
+				EnterOuterAlt(_localctx, 1);
+				{
+				State = 1500; streamExpression();
+				State = 1503;
+				ErrorHandler.Sync(this);
+				switch (TokenStream.LA(1)) {
+				case -1:
+				case 13:
+				case 40:
+				case 41:
+				case 46:
+				case 53:
+				case 110:
+				case 113:
+				case 120:
+				case 145:
+				case 151:
+					{
+					State = 1501; regularJoin();
+					}
+					break;
+				case 32:
+				case 33:
+				case 34:
+				case 35:
+				case 36:
+					{
+					State = 1502; outerJoinList();
+					}
+					break;
+				default:
+					throw new Antlr4.Runtime.NoViableAltException(this);
+				}
+				}
+				Context.Stop = TokenStream.LT(-1);
+				paraphrases.Pop();
+			}
+			catch (Antlr4.Runtime.RecognitionException re) {
+				_localctx.exception = re;
+				ErrorHandler.ReportError(this, re);
+				ErrorHandler.Recover(this, re);
+			}
+			finally {
+				ExitRule();
+			}
+			return _localctx;
+		}
+
+		[Antlr4.Runtime.RuleVersionAttribute(0)]
+		public RegularJoinContext regularJoin() {
+			RegularJoinContext _localctx = new RegularJoinContext(Context, State);
+			EnterRule(_localctx, 182, RULE_regularJoin);
+			int _la;
+			try {
+				EnterOuterAlt(_localctx, 1);
+				{
+				State = 1509;
+				ErrorHandler.Sync(this);
+				_la = TokenStream.LA(1);
+				while (_la==151) {
+					{
+					{
+					State = 1505; Match(151);
+					State = 1506; streamExpression();
+					}
+					}
+					State = 1511;
+					ErrorHandler.Sync(this);
+					_la = TokenStream.LA(1);
+				}
+				}
+			}
+			catch (Antlr4.Runtime.RecognitionException re) {
+				_localctx.exception = re;
+				ErrorHandler.ReportError(this, re);
+				ErrorHandler.Recover(this, re);
+			}
+			finally {
+				ExitRule();
+			}
+			return _localctx;
+		}
+
+		[Antlr4.Runtime.RuleVersionAttribute(0)]
+		public OuterJoinListContext outerJoinList() {
+			OuterJoinListContext _localctx = new OuterJoinListContext(Context, State);
+			EnterRule(_localctx, 184, RULE_outerJoinList);
+			int _la;
+			try {
+				EnterOuterAlt(_localctx, 1);
+				{
+				State = 1512; outerJoin();
+				State = 1516;
+				ErrorHandler.Sync(this);
+				_la = TokenStream.LA(1);
+				while (((_la) & ~0x3f) == 0 && ((1L << _la) & ((1L << 32) | (1L << 33) | (1L << 34) | (1L << 35) | (1L << 36))) != 0) {
+					{
+					{
+					State = 1513; outerJoin();
+					}
+					}
+					State = 1518;
+					ErrorHandler.Sync(this);
+					_la = TokenStream.LA(1);
+				}
+				}
+			}
+			catch (Antlr4.Runtime.RecognitionException re) {
+				_localctx.exception = re;
+				ErrorHandler.ReportError(this, re);
+				ErrorHandler.Recover(this, re);
+			}
+			finally {
+				ExitRule();
+			}
+			return _localctx;
+		}
+
+		[Antlr4.Runtime.RuleVersionAttribute(0)]
+		public OuterJoinContext outerJoin() {
+			OuterJoinContext _localctx = new OuterJoinContext(Context, State);
+			EnterRule(_localctx, 186, RULE_outerJoin);
+			int _la;
+			paraphrases.Push("outer join");
+			try {
+				EnterOuterAlt(_localctx, 1);
+				{
+				State = 1528;
+				ErrorHandler.Sync(this);
+				switch (TokenStream.LA(1)) {
+				case 33:
+				case 34:
+				case 35:
+				case 36:
+					{
+					{
+					State = 1525;
+					ErrorHandler.Sync(this);
+					_la = TokenStream.LA(1);
+					if (_la==34 || _la==35 || _la==36) {
+						{
+						State = 1522;
+						ErrorHandler.Sync(this);
+						switch (TokenStream.LA(1)) {
+						case 34:
+							{
+							State = 1519; ((OuterJoinContext)_localctx).tl = Match(34);
+							}
+							break;
+						case 35:
+							{
+							State = 1520; ((OuterJoinContext)_localctx).tr = Match(35);
+							}
+							break;
+						case 36:
+							{
+							State = 1521; ((OuterJoinContext)_localctx).tf = Match(36);
+							}
+							break;
+						default:
+							throw new Antlr4.Runtime.NoViableAltException(this);
+						}
+						State = 1524; Match(31);
+						}
+					}
+
+					}
+					}
+					break;
+				case 32:
+					{
+					State = 1527; ((OuterJoinContext)_localctx).i = Match(32);
+					}
+					break;
+				default:
+					throw new Antlr4.Runtime.NoViableAltException(this);
+				}
+				State = 1530; Match(33);
+				State = 1531; streamExpression();
+				State = 1533;
+				ErrorHandler.Sync(this);
+				_la = TokenStream.LA(1);
+				if (_la==37) {
+					{
+					State = 1532; outerJoinIdent();
+					}
+				}
+
+				}
+				Context.Stop = TokenStream.LT(-1);
+				paraphrases.Pop();
+			}
+			catch (Antlr4.Runtime.RecognitionException re) {
+				_localctx.exception = re;
+				ErrorHandler.ReportError(this, re);
+				ErrorHandler.Recover(this, re);
+			}
+			finally {
+				ExitRule();
+			}
+			return _localctx;
+		}
+
+		[Antlr4.Runtime.RuleVersionAttribute(0)]
+		public OuterJoinIdentContext outerJoinIdent() {
+			OuterJoinIdentContext _localctx = new OuterJoinIdentContext(Context, State);
+			EnterRule(_localctx, 188, RULE_outerJoinIdent);
+			int _la;
+			try {
+				EnterOuterAlt(_localctx, 1);
+				{
+				State = 1535; Match(37);
+				State = 1536; outerJoinIdentPair();
+				State = 1541;
+				ErrorHandler.Sync(this);
+				_la = TokenStream.LA(1);
+				while (_la==9) {
+					{
+					{
+					State = 1537; Match(9);
+					State = 1538; outerJoinIdentPair();
+					}
+					}
+					State = 1543;
+					ErrorHandler.Sync(this);
+					_la = TokenStream.LA(1);
+				}
+				}
+			}
+			catch (Antlr4.Runtime.RecognitionException re) {
+				_localctx.exception = re;
+				ErrorHandler.ReportError(this, re);
+				ErrorHandler.Recover(this, re);
+			}
+			finally {
+				ExitRule();
+			}
+			return _localctx;
+		}
+
+		[Antlr4.Runtime.RuleVersionAttribute(0)]
+		public OuterJoinIdentPairContext outerJoinIdentPair() {
+			OuterJoinIdentPairContext _localctx = new OuterJoinIdentPairContext(Context, State);
+			EnterRule(_localctx, 190, RULE_outerJoinIdentPair);
+			try {
+				EnterOuterAlt(_localctx, 1);
+				{
+				State = 1544; eventProperty();
+				State = 1545; Match(141);
+				State = 1546; eventProperty();
+				}
+			}
+			catch (Antlr4.Runtime.RecognitionException re) {
+				_localctx.exception = re;
+				ErrorHandler.ReportError(this, re);
+				ErrorHandler.Recover(this, re);
+			}
+			finally {
+				ExitRule();
+			}
+			return _localctx;
+		}
+
+		[Antlr4.Runtime.RuleVersionAttribute(0)]
+		public WhereClauseContext whereClause() {
+			WhereClauseContext _localctx = new WhereClauseContext(Context, State);
+			EnterRule(_localctx, 192, RULE_whereClause);
+			paraphrases.Push("where clause");
+			try {
+				EnterOuterAlt(_localctx, 1);
+				{
+				State = 1548; evalOrExpression();
+				}
+				Context.Stop = TokenStream.LT(-1);
+				paraphrases.Pop();
+			}
+			catch (Antlr4.Runtime.RecognitionException re) {
+				_localctx.exception = re;
+				ErrorHandler.ReportError(this, re);
+				ErrorHandler.Recover(this, re);
+			}
+			finally {
+				ExitRule();
+			}
+			return _localctx;
+		}
+
+		[Antlr4.Runtime.RuleVersionAttribute(0)]
+		public SelectClauseContext selectClause() {
+			SelectClauseContext _localctx = new SelectClauseContext(Context, State);
+			EnterRule(_localctx, 194, RULE_selectClause);
+			int _la;
+			paraphrases.Push("select clause");
+			try {
+				EnterOuterAlt(_localctx, 1);
+				{
+				State = 1553;
+				ErrorHandler.Sync(this);
+				switch ( Interpreter.AdaptivePredict(TokenStream,178,Context) ) {
+				case 1:
+					{
+					State = 1550; ((SelectClauseContext)_localctx).s = Match(56);
+					}
+					break;
+				case 2:
+					{
+					State = 1551; ((SelectClauseContext)_localctx).s = Match(57);
+					}
+					break;
+				case 3:
+					{
+					State = 1552; ((SelectClauseContext)_localctx).s = Match(58);
+					}
+					break;
+				}
+				State = 1556;
+				ErrorHandler.Sync(this);
+				_la = TokenStream.LA(1);
+				if (_la==42) {
+					{
+					State = 1555; ((SelectClauseContext)_localctx).d = Match(42);
+					}
+				}
+
+				State = 1558; selectionList();
+				}
+				Context.Stop = TokenStream.LT(-1);
+				paraphrases.Pop();
+			}
+			catch (Antlr4.Runtime.RecognitionException re) {
+				_localctx.exception = re;
+				ErrorHandler.ReportError(this, re);
+				ErrorHandler.Recover(this, re);
+			}
+			finally {
+				ExitRule();
+			}
+			return _localctx;
+		}
+
+		[Antlr4.Runtime.RuleVersionAttribute(0)]
+		public SelectionListContext selectionList() {
+			SelectionListContext _localctx = new SelectionListContext(Context, State);
+			EnterRule(_localctx, 196, RULE_selectionList);
+			int _la;
+			try {
+				EnterOuterAlt(_localctx, 1);
+				{
+				State = 1560; selectionListElement();
+				State = 1565;
+				ErrorHandler.Sync(this);
+				_la = TokenStream.LA(1);
+				while (_la==151) {
+					{
+					{
+					State = 1561; Match(151);
+					State = 1562; selectionListElement();
+					}
+					}
+					State = 1567;
+					ErrorHandler.Sync(this);
+					_la = TokenStream.LA(1);
+				}
+				}
+			}
+			catch (Antlr4.Runtime.RecognitionException re) {
+				_localctx.exception = re;
+				ErrorHandler.ReportError(this, re);
+				ErrorHandler.Recover(this, re);
+			}
+			finally {
+				ExitRule();
+			}
+			return _localctx;
+		}
+	}
+} // namespace com.obnefen.esper.grammar.@internal.generated
