@@ -6,8 +6,6 @@ namespace com.obnefen.esper.grammar.@internal.generated {
     using Antlr4.Runtime.Tree;
     using DFA = Antlr4.Runtime.Dfa.DFA;
 
-    [System.CodeDom.Compiler.GeneratedCode("ANTLR", "4.7.1")]
-    [System.CLSCompliant(false)]
     public partial class EsperEPL2GrammarParser : Parser {
         public class ExpressionWithTimeContext : ParserRuleContext {
             public LastWeekdayOperandContext lastWeekdayOperand() {

@@ -7,8 +7,6 @@ using IToken = Antlr4.Runtime.IToken;
 
 namespace com.obnefen.esper.grammar.@internal.generated {
 
-[System.CodeDom.Compiler.GeneratedCode("ANTLR", "4.7.1")]
-[System.CLSCompliant(false)]
 public partial class EsperEPL2GrammarParser : Parser
 {
     public partial class KeywordAllowedIdentContext : ParserRuleContext

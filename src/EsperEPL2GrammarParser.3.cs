@@ -150,7 +150,7 @@ namespace com.obnefen.esper.grammar.@internal.generated
 				State = 1451;
 				ErrorHandler.Sync(this);
 				_alt = Interpreter.AdaptivePredict(TokenStream,162,Context);
-				while (_alt!=2 && _alt!=global::Antlr4.Runtime.Atn.ATN.InvalidAltNumber) {
+				while (_alt!=2 && _alt!=global::Antlr4.Runtime.Atn.ATN.INVALID_ALT_NUMBER) {
 					if ( _alt==1 ) {
 						{
 						{
@@ -242,7 +242,7 @@ namespace com.obnefen.esper.grammar.@internal.generated
 				State = 1468;
 				ErrorHandler.Sync(this);
 				_alt = Interpreter.AdaptivePredict(TokenStream,164,Context);
-				while (_alt!=2 && _alt!=global::Antlr4.Runtime.Atn.ATN.InvalidAltNumber) {
+				while (_alt!=2 && _alt!=global::Antlr4.Runtime.Atn.ATN.INVALID_ALT_NUMBER) {
 					if ( _alt==1 ) {
 						{
 						{
@@ -410,7 +410,7 @@ namespace com.obnefen.esper.grammar.@internal.generated
 				State = 1497;
 				ErrorHandler.Sync(this);
 				_alt = Interpreter.AdaptivePredict(TokenStream,169,Context);
-				while (_alt!=2 && _alt!=global::Antlr4.Runtime.Atn.ATN.InvalidAltNumber) {
+				while (_alt!=2 && _alt!=global::Antlr4.Runtime.Atn.ATN.INVALID_ALT_NUMBER) {
 					if ( _alt==1 ) {
 						{
 						{

@@ -10,8 +10,6 @@ using System.CodeDom.Compiler;
 
 namespace com.obnefen.esper.grammar.@internal.generated
 {
-	[System.CLSCompliant(false)]
-	[GeneratedCode("ANTLR", "4.7.1")]
 	public partial class EsperEPL2GrammarParser : Parser
 	{
 		#region Rule Definitions

@@ -8,8 +8,8 @@ public partial class EsperEPL2GrammarParser : Parser {
 		ElementValueArrayEnumContext _localctx = new ElementValueArrayEnumContext(Context, State);
 		EnterRule(_localctx, 24, RULE_elementValueArrayEnum);
 		int _la;
-		int _alt;
 		try {
+			int _alt;
 			EnterOuterAlt(_localctx, 1);
 			{
 			State = 620;
