@@ -150,8 +150,8 @@ namespace com.obnefen.esper.grammar.@internal.generated
 		{
 			CreateColumnListContext _localctx = new CreateColumnListContext(Context, State);
 			EnterRule(_localctx, 94, 47);
-			int _la;
 			paraphrases.Push("column list");
+			int _la;
 			try
 			{
 				EnterOuterAlt(_localctx, 1);
@@ -171,7 +171,7 @@ namespace com.obnefen.esper.grammar.@internal.generated
 					ErrorHandler.Sync(this);
 					_la = TokenStream.LA(1);
 				}
-				_localctx.Stop = TokenStream.LT(-1);
+				Context.Stop = TokenStream.LT(-1);
 					paraphrases.Pop();
 				}
 			}
@@ -234,8 +234,8 @@ namespace com.obnefen.esper.grammar.@internal.generated
 		{
 			CreateSelectionListContext _localctx = new CreateSelectionListContext(Context, State);
 			EnterRule(_localctx, 98, 49);
-			int _la;
 			paraphrases.Push("select clause");
+			int _la;
 			try
 			{
 				EnterOuterAlt(_localctx, 1);
@@ -255,7 +255,7 @@ namespace com.obnefen.esper.grammar.@internal.generated
 					ErrorHandler.Sync(this);
 					_la = TokenStream.LA(1);
 				}
-				_localctx.Stop = TokenStream.LT(-1);
+				Context.Stop = TokenStream.LT(-1);
 					paraphrases.Pop();
 				}
 			}

@@ -334,8 +334,8 @@ namespace com.obnefen.esper.grammar.@internal.generated
 		public InsertIntoExprContext insertIntoExpr() {
 			InsertIntoExprContext _localctx = new InsertIntoExprContext(Context, State);
 			EnterRule(_localctx, 176, RULE_insertIntoExpr);
-			int _la;
 			paraphrases.Push("insert-into clause");
+			int _la;
 			try {
 				EnterOuterAlt(_localctx, 1);
 				{
@@ -564,8 +564,8 @@ namespace com.obnefen.esper.grammar.@internal.generated
 		public OuterJoinContext outerJoin() {
 			OuterJoinContext _localctx = new OuterJoinContext(Context, State);
 			EnterRule(_localctx, 186, RULE_outerJoin);
-			int _la;
 			paraphrases.Push("outer join");
+			int _la;
 			try {
 				EnterOuterAlt(_localctx, 1);
 				{
@@ -733,8 +733,8 @@ namespace com.obnefen.esper.grammar.@internal.generated
 		public SelectClauseContext selectClause() {
 			SelectClauseContext _localctx = new SelectClauseContext(Context, State);
 			EnterRule(_localctx, 194, RULE_selectClause);
-			int _la;
 			paraphrases.Push("select clause");
+			int _la;
 			try {
 				EnterOuterAlt(_localctx, 1);
 				{

@@ -25,23 +25,23 @@ namespace com.obnefen.esper.grammar.@internal.generated
             EnterRule(_localctx, 336, RULE_builtinFunc);
             int _la;
             try {
-					this.State = 2504;
+					State = 2504;
 					ErrorHandler.Sync(this);
 					switch (TokenStream.LA( 1 )) {
 					case T__14:
 						_localctx = new Builtin_sumContext(_localctx);
 						EnterOuterAlt(_localctx, 1);
 						{
-						this.State = 2341;
+						State = 2341;
 						Match(T__14);
-						this.State = 2342;
+						State = 2342;
 						Match(T__143);
-						this.State = 2344;
+						State = 2344;
 						ErrorHandler.Sync(this);
 						_la = TokenStream.LA(1);
 						if (_la==T__41 || _la==T__42) {
 							{
-							this.State = 2343;
+							State = 2343;
 							_la = TokenStream.LA(1);
 							if ( !(_la==T__41 || _la==T__42) ) {
 							ErrorHandler.RecoverInline(this);
@@ -53,9 +53,9 @@ namespace com.obnefen.esper.grammar.@internal.generated
 							}
 						}
 
-						this.State = 2346;
+						State = 2346;
 						expressionListWithNamed();
-						this.State = 2347;
+						State = 2347;
 						Match(T__144);
 						}
 						break;
@@ -63,16 +63,16 @@ namespace com.obnefen.esper.grammar.@internal.generated
 						_localctx = new Builtin_avgContext(_localctx);
 						EnterOuterAlt(_localctx, 2);
 						{
-						this.State = 2349;
+						State = 2349;
 						Match(T__15);
-						this.State = 2350;
+						State = 2350;
 						Match(T__143);
-						this.State = 2352;
+						State = 2352;
 						ErrorHandler.Sync(this);
 						_la = TokenStream.LA(1);
 						if (_la==T__41 || _la==T__42) {
 							{
-							this.State = 2351;
+							State = 2351;
 							_la = TokenStream.LA(1);
 							if ( !(_la==T__41 || _la==T__42) ) {
 							ErrorHandler.RecoverInline(this);
@@ -84,9 +84,9 @@ namespace com.obnefen.esper.grammar.@internal.generated
 							}
 						}
 
-						this.State = 2354;
+						State = 2354;
 						expressionListWithNamed();
-						this.State = 2355;
+						State = 2355;
 						Match(T__144);
 						}
 						break;
@@ -94,29 +94,29 @@ namespace com.obnefen.esper.grammar.@internal.generated
 						_localctx = new Builtin_cntContext(_localctx);
 						EnterOuterAlt(_localctx, 3);
 						{
-						this.State = 2357;
+						State = 2357;
 						Match(T__22);
-						this.State = 2358;
+						State = 2358;
 						Match(T__143);
-						this.State = 2361;
+						State = 2361;
 						ErrorHandler.Sync(this);
 						switch (TokenStream.LA(1)) {
 						case T__42:
 							{
-							this.State = 2359;
+							State = 2359;
 							((Builtin_cntContext)_localctx).a = Match(T__42);
 							}
 							break;
 						case T__41:
 							{
-							this.State = 2360;
+							State = 2360;
 							((Builtin_cntContext)_localctx).d = Match(T__41);
 							}
 							break;
 						}
-						this.State = 2363;
+						State = 2363;
 						expressionListWithNamed();
-						this.State = 2364;
+						State = 2364;
 						Match(T__144);
 						}
 						break;
@@ -124,16 +124,16 @@ namespace com.obnefen.esper.grammar.@internal.generated
 						_localctx = new Builtin_medianContext(_localctx);
 						EnterOuterAlt(_localctx, 4);
 						{
-						this.State = 2366;
+						State = 2366;
 						Match(T__19);
-						this.State = 2367;
+						State = 2367;
 						Match(T__143);
-						this.State = 2369;
+						State = 2369;
 						ErrorHandler.Sync(this);
 						_la = TokenStream.LA(1);
 						if (_la==T__41 || _la==T__42) {
 							{
-							this.State = 2368;
+							State = 2368;
 							_la = TokenStream.LA(1);
 							if ( !(_la==T__41 || _la==T__42) ) {
 							ErrorHandler.RecoverInline(this);
@@ -145,9 +145,9 @@ namespace com.obnefen.esper.grammar.@internal.generated
 							}
 						}
 
-						this.State = 2371;
+						State = 2371;
 						expressionListWithNamed();
-						this.State = 2372;
+						State = 2372;
 						Match(T__144);
 						}
 						break;
@@ -155,16 +155,16 @@ namespace com.obnefen.esper.grammar.@internal.generated
 						_localctx = new Builtin_stddevContext(_localctx);
 						EnterOuterAlt(_localctx, 5);
 						{
-						this.State = 2374;
+						State = 2374;
 						Match(T__20);
-						this.State = 2375;
+						State = 2375;
 						Match(T__143);
-						this.State = 2377;
+						State = 2377;
 						ErrorHandler.Sync(this);
 						_la = TokenStream.LA(1);
 						if (_la==T__41 || _la==T__42) {
 							{
-							this.State = 2376;
+							State = 2376;
 							_la = TokenStream.LA(1);
 							if ( !(_la==T__41 || _la==T__42) ) {
 							ErrorHandler.RecoverInline(this);
@@ -176,9 +176,9 @@ namespace com.obnefen.esper.grammar.@internal.generated
 							}
 						}
 
-						this.State = 2379;
+						State = 2379;
 						expressionListWithNamed();
-						this.State = 2380;
+						State = 2380;
 						Match(T__144);
 						}
 						break;
@@ -186,16 +186,16 @@ namespace com.obnefen.esper.grammar.@internal.generated
 						_localctx = new Builtin_avedevContext(_localctx);
 						EnterOuterAlt(_localctx, 6);
 						{
-						this.State = 2382;
+						State = 2382;
 						Match(T__21);
-						this.State = 2383;
+						State = 2383;
 						Match(T__143);
-						this.State = 2385;
+						State = 2385;
 						ErrorHandler.Sync(this);
 						_la = TokenStream.LA(1);
 						if (_la==T__41 || _la==T__42) {
 							{
-							this.State = 2384;
+							State = 2384;
 							_la = TokenStream.LA(1);
 							if ( !(_la==T__41 || _la==T__42) ) {
 							ErrorHandler.RecoverInline(this);
@@ -207,9 +207,9 @@ namespace com.obnefen.esper.grammar.@internal.generated
 							}
 						}
 
-						this.State = 2387;
+						State = 2387;
 						expressionListWithNamed();
-						this.State = 2388;
+						State = 2388;
 						Match(T__144);
 						}
 						break;
@@ -219,7 +219,7 @@ namespace com.obnefen.esper.grammar.@internal.generated
 						_localctx = new Builtin_firstlastwindowContext(_localctx);
 						EnterOuterAlt(_localctx, 7);
 						{
-						this.State = 2390;
+						State = 2390;
 						firstLastWindowAggregation();
 						}
 						break;
@@ -227,33 +227,33 @@ namespace com.obnefen.esper.grammar.@internal.generated
 						_localctx = new Builtin_coalesceContext(_localctx);
 						EnterOuterAlt(_localctx, 8);
 						{
-						this.State = 2391;
+						State = 2391;
 						Match(T__18);
-						this.State = 2392;
+						State = 2392;
 						Match(T__143);
-						this.State = 2393;
+						State = 2393;
 						expression();
-						this.State = 2394;
+						State = 2394;
 						Match(T__150);
-						this.State = 2395;
+						State = 2395;
 						expression();
-						this.State = 2400;
+						State = 2400;
 						ErrorHandler.Sync(this);
 						_la = TokenStream.LA(1);
 						while (_la==T__150) {
 							{
 							{
-							this.State = 2396;
+							State = 2396;
 							Match(T__150);
-							this.State = 2397;
+							State = 2397;
 							expression();
 							}
 							}
-							this.State = 2402;
+							State = 2402;
 							ErrorHandler.Sync(this);
 							_la = TokenStream.LA(1);
 						}
-						this.State = 2403;
+						State = 2403;
 						Match(T__144);
 						}
 						break;
@@ -261,32 +261,32 @@ namespace com.obnefen.esper.grammar.@internal.generated
 						_localctx = new Builtin_prevContext(_localctx);
 						EnterOuterAlt(_localctx, 9);
 						{
-						this.State = 2405;
+						State = 2405;
 						Match(T__65);
-						this.State = 2406;
+						State = 2406;
 						Match(T__143);
-						this.State = 2407;
+						State = 2407;
 						expression();
-						this.State = 2410;
+						State = 2410;
 						ErrorHandler.Sync(this);
 						_la = TokenStream.LA(1);
 						if (_la==T__150) {
 							{
-							this.State = 2408;
+							State = 2408;
 							Match(T__150);
-							this.State = 2409;
+							State = 2409;
 							expression();
 							}
 						}
 
-						this.State = 2412;
+						State = 2412;
 						Match(T__144);
-						this.State = 2414;
+						State = 2414;
 						ErrorHandler.Sync(this);
 						_la = TokenStream.LA(1);
 						if (_la==DOT) {
 							{
-							this.State = 2413;
+							State = 2413;
 							chainedFunction();
 							}
 						}
@@ -297,32 +297,32 @@ namespace com.obnefen.esper.grammar.@internal.generated
 						_localctx = new Builtin_prevtailContext(_localctx);
 						EnterOuterAlt(_localctx, 10);
 						{
-						this.State = 2416;
+						State = 2416;
 						Match(T__66);
-						this.State = 2417;
+						State = 2417;
 						Match(T__143);
-						this.State = 2418;
+						State = 2418;
 						expression();
-						this.State = 2421;
+						State = 2421;
 						ErrorHandler.Sync(this);
 						_la = TokenStream.LA(1);
 						if (_la==T__150) {
 							{
-							this.State = 2419;
+							State = 2419;
 							Match(T__150);
-							this.State = 2420;
+							State = 2420;
 							expression();
 							}
 						}
 
-						this.State = 2423;
+						State = 2423;
 						Match(T__144);
-						this.State = 2425;
+						State = 2425;
 						ErrorHandler.Sync(this);
 						_la = TokenStream.LA(1);
 						if (_la==DOT) {
 							{
-							this.State = 2424;
+							State = 2424;
 							chainedFunction();
 							}
 						}
@@ -333,13 +333,13 @@ namespace com.obnefen.esper.grammar.@internal.generated
 						_localctx = new Builtin_prevcountContext(_localctx);
 						EnterOuterAlt(_localctx, 11);
 						{
-						this.State = 2427;
+						State = 2427;
 						Match(T__67);
-						this.State = 2428;
+						State = 2428;
 						Match(T__143);
-						this.State = 2429;
+						State = 2429;
 						expression();
-						this.State = 2430;
+						State = 2430;
 						Match(T__144);
 						}
 						break;
@@ -347,20 +347,20 @@ namespace com.obnefen.esper.grammar.@internal.generated
 						_localctx = new Builtin_prevwindowContext(_localctx);
 						EnterOuterAlt(_localctx, 12);
 						{
-						this.State = 2432;
+						State = 2432;
 						Match(T__68);
-						this.State = 2433;
+						State = 2433;
 						Match(T__143);
-						this.State = 2434;
+						State = 2434;
 						expression();
-						this.State = 2435;
+						State = 2435;
 						Match(T__144);
-						this.State = 2437;
+						State = 2437;
 						ErrorHandler.Sync(this);
 						_la = TokenStream.LA(1);
 						if (_la==DOT) {
 							{
-							this.State = 2436;
+							State = 2436;
 							chainedFunction();
 							}
 						}
@@ -371,17 +371,17 @@ namespace com.obnefen.esper.grammar.@internal.generated
 						_localctx = new Builtin_priorContext(_localctx);
 						EnterOuterAlt(_localctx, 13);
 						{
-						this.State = 2439;
+						State = 2439;
 						Match(T__69);
-						this.State = 2440;
+						State = 2440;
 						Match(T__143);
-						this.State = 2441;
+						State = 2441;
 						expression();
-						this.State = 2442;
+						State = 2442;
 						Match(T__150);
-						this.State = 2443;
+						State = 2443;
 						eventProperty();
-						this.State = 2444;
+						State = 2444;
 						Match(T__144);
 						}
 						break;
@@ -389,13 +389,13 @@ namespace com.obnefen.esper.grammar.@internal.generated
 						_localctx = new Builtin_groupingContext(_localctx);
 						EnterOuterAlt(_localctx, 14);
 						{
-						this.State = 2446;
+						State = 2446;
 						Match(T__133);
-						this.State = 2447;
+						State = 2447;
 						Match(T__143);
-						this.State = 2448;
+						State = 2448;
 						expression();
-						this.State = 2449;
+						State = 2449;
 						Match(T__144);
 						}
 						break;
@@ -403,13 +403,13 @@ namespace com.obnefen.esper.grammar.@internal.generated
 						_localctx = new Builtin_groupingidContext(_localctx);
 						EnterOuterAlt(_localctx, 15);
 						{
-						this.State = 2451;
+						State = 2451;
 						Match(T__134);
-						this.State = 2452;
+						State = 2452;
 						Match(T__143);
-						this.State = 2453;
+						State = 2453;
 						expressionList();
-						this.State = 2454;
+						State = 2454;
 						Match(T__144);
 						}
 						break;
@@ -417,33 +417,33 @@ namespace com.obnefen.esper.grammar.@internal.generated
 						_localctx = new Builtin_instanceofContext(_localctx);
 						EnterOuterAlt(_localctx, 16);
 						{
-						this.State = 2456;
+						State = 2456;
 						Match(T__73);
-						this.State = 2457;
+						State = 2457;
 						Match(T__143);
-						this.State = 2458;
+						State = 2458;
 						expression();
-						this.State = 2459;
+						State = 2459;
 						Match(T__150);
-						this.State = 2460;
+						State = 2460;
 						classIdentifier();
-						this.State = 2465;
+						State = 2465;
 						ErrorHandler.Sync(this);
 						_la = TokenStream.LA(1);
 						while (_la==T__150) {
 							{
 							{
-							this.State = 2461;
+							State = 2461;
 							Match(T__150);
-							this.State = 2462;
+							State = 2462;
 							classIdentifier();
 							}
 							}
-							this.State = 2467;
+							State = 2467;
 							ErrorHandler.Sync(this);
 							_la = TokenStream.LA(1);
 						}
-						this.State = 2468;
+						State = 2468;
 						Match(T__144);
 						}
 						break;
@@ -451,13 +451,13 @@ namespace com.obnefen.esper.grammar.@internal.generated
 						_localctx = new Builtin_typeofContext(_localctx);
 						EnterOuterAlt(_localctx, 17);
 						{
-						this.State = 2470;
+						State = 2470;
 						Match(T__74);
-						this.State = 2471;
+						State = 2471;
 						Match(T__143);
-						this.State = 2472;
+						State = 2472;
 						expression();
-						this.State = 2473;
+						State = 2473;
 						Match(T__144);
 						}
 						break;
@@ -465,13 +465,13 @@ namespace com.obnefen.esper.grammar.@internal.generated
 						_localctx = new Builtin_castContext(_localctx);
 						EnterOuterAlt(_localctx, 18);
 						{
-						this.State = 2475;
+						State = 2475;
 						Match(T__75);
-						this.State = 2476;
+						State = 2476;
 						Match(T__143);
-						this.State = 2477;
+						State = 2477;
 						expression();
-						this.State = 2478;
+						State = 2478;
 						_la = TokenStream.LA(1);
 						if ( !(_la==T__13 || _la==T__150) ) {
 						ErrorHandler.RecoverInline(this);
@@ -480,28 +480,28 @@ namespace com.obnefen.esper.grammar.@internal.generated
 							ErrorHandler.ReportMatch(this);
 						    Consume();
 						}
-						this.State = 2479;
+						State = 2479;
 						classIdentifierWithDimensions();
-						this.State = 2482;
+						State = 2482;
 						ErrorHandler.Sync(this);
 						_la = TokenStream.LA(1);
 						if (_la==T__150) {
 							{
-							this.State = 2480;
+							State = 2480;
 							Match(T__150);
-							this.State = 2481;
+							State = 2481;
 							expressionNamedParameter();
 							}
 						}
 
-						this.State = 2484;
+						State = 2484;
 						Match(T__144);
-						this.State = 2486;
+						State = 2486;
 						ErrorHandler.Sync(this);
 						_la = TokenStream.LA(1);
 						if (_la==DOT) {
 							{
-							this.State = 2485;
+							State = 2485;
 							chainedFunction();
 							}
 						}
@@ -512,13 +512,13 @@ namespace com.obnefen.esper.grammar.@internal.generated
 						_localctx = new Builtin_existsContext(_localctx);
 						EnterOuterAlt(_localctx, 19);
 						{
-						this.State = 2488;
+						State = 2488;
 						Match(T__70);
-						this.State = 2489;
+						State = 2489;
 						Match(T__143);
-						this.State = 2490;
+						State = 2490;
 						eventProperty();
-						this.State = 2491;
+						State = 2491;
 						Match(T__144);
 						}
 						break;
@@ -526,26 +526,26 @@ namespace com.obnefen.esper.grammar.@internal.generated
 						_localctx = new Builtin_currtsContext(_localctx);
 						EnterOuterAlt(_localctx, 20);
 						{
-						this.State = 2493;
+						State = 2493;
 						Match(T__76);
-						this.State = 2496;
+						State = 2496;
 						ErrorHandler.Sync(this);
 						switch ( Interpreter.AdaptivePredict(TokenStream,327,Context) ) {
 						case 1:
 							{
-							this.State = 2494;
+							State = 2494;
 							Match(T__143);
-							this.State = 2495;
+							State = 2495;
 							Match(T__144);
 							}
 							break;
 						}
-						this.State = 2499;
+						State = 2499;
 						ErrorHandler.Sync(this);
 						_la = TokenStream.LA(1);
 						if (_la==DOT) {
 							{
-							this.State = 2498;
+							State = 2498;
 							chainedFunction();
 							}
 						}
@@ -556,11 +556,11 @@ namespace com.obnefen.esper.grammar.@internal.generated
 						_localctx = new Builtin_istreamContext(_localctx);
 						EnterOuterAlt(_localctx, 21);
 						{
-						this.State = 2501;
+						State = 2501;
 						Match(T__56);
-						this.State = 2502;
+						State = 2502;
 						Match(T__143);
-						this.State = 2503;
+						State = 2503;
 						Match(T__144);
 						}
 						break;
@@ -587,50 +587,50 @@ namespace com.obnefen.esper.grammar.@internal.generated
             try {
 					EnterOuterAlt(_localctx, 1);
 					{
-					this.State = 2509;
+					State = 2509;
 					ErrorHandler.Sync(this);
 					switch ( TokenStream.LA(1) ) {
 					case T__47:
 						{
-						this.State = 2506;
+						State = 2506;
 						((FirstLastWindowAggregationContext)_localctx).q = Match(T__47);
 						}
 						break;
 					case T__48:
 						{
-						this.State = 2507;
+						State = 2507;
 						((FirstLastWindowAggregationContext)_localctx).q = Match(T__48);
 						}
 						break;
 					case T__1:
 						{
-						this.State = 2508;
+						State = 2508;
 						((FirstLastWindowAggregationContext)_localctx).q = Match(T__1);
 						}
 						break;
 					default:
 						throw new NoViableAltException(this);
 					}
-					this.State = 2511;
+					State = 2511;
 					Match(T__143);
-					this.State = 2513;
+					State = 2513;
 					ErrorHandler.Sync(this);
 					_la = TokenStream.LA(1);
 					if (((((_la - 2)) & ~0x3f) == 0 && ((1L << (_la - 2)) & ((1L << (T__1 - 2)) | (1L << (T__6 - 2)) | (1L << (T__9 - 2)) | (1L << (T__10 - 2)) | (1L << (T__14 - 2)) | (1L << (T__15 - 2)) | (1L << (T__16 - 2)) | (1L << (T__17 - 2)) | (1L << (T__18 - 2)) | (1L << (T__19 - 2)) | (1L << (T__20 - 2)) | (1L << (T__21 - 2)) | (1L << (T__22 - 2)) | (1L << (T__24 - 2)) | (1L << (T__30 - 2)) | (1L << (T__32 - 2)) | (1L << (T__33 - 2)) | (1L << (T__34 - 2)) | (1L << (T__35 - 2)) | (1L << (T__46 - 2)) | (1L << (T__47 - 2)) | (1L << (T__48 - 2)) | (1L << (T__56 - 2)) | (1L << (T__58 - 2)) | (1L << (T__59 - 2)) | (1L << (T__60 - 2)) | (1L << (T__61 - 2)) | (1L << (T__62 - 2)) | (1L << (T__63 - 2)) | (1L << (T__64 - 2)))) != 0) || ((((_la - 66)) & ~0x3f) == 0 && ((1L << (_la - 66)) & ((1L << (T__65 - 66)) | (1L << (T__66 - 66)) | (1L << (T__67 - 66)) | (1L << (T__68 - 66)) | (1L << (T__69 - 66)) | (1L << (T__70 - 66)) | (1L << (T__71 - 66)) | (1L << (T__72 - 66)) | (1L << (T__73 - 66)) | (1L << (T__74 - 66)) | (1L << (T__75 - 66)) | (1L << (T__76 - 66)) | (1L << (T__78 - 66)) | (1L << (T__80 - 66)) | (1L << (T__81 - 66)) | (1L << (T__82 - 66)) | (1L << (T__83 - 66)) | (1L << (T__84 - 66)) | (1L << (T__106 - 66)) | (1L << (T__107 - 66)) | (1L << (T__108 - 66)) | (1L << (T__115 - 66)) | (1L << (T__116 - 66)) | (1L << (T__117 - 66)) | (1L << (T__119 - 66)) | (1L << (T__120 - 66)) | (1L << (T__121 - 66)) | (1L << (T__122 - 66)) | (1L << (T__123 - 66)) | (1L << (T__125 - 66)) | (1L << (T__127 - 66)))) != 0) || ((((_la - 134)) & ~0x3f) == 0 && ((1L << (_la - 134)) & ((1L << (T__133 - 134)) | (1L << (T__134 - 134)) | (1L << (T__142 - 134)) | (1L << (T__143 - 134)) | (1L << (T__145 - 134)) | (1L << (T__147 - 134)) | (1L << (IDENT - 134)) | (1L << (MINUS - 134)) | (1L << (PLUS - 134)) | (1L << (QUESTION - 134)) | (1L << (IntegerLiteral - 134)) | (1L << (FloatingPointLiteral - 134)) | (1L << (StringLiteral - 134)) | (1L << (QuotedStringLiteral - 134)) | (1L << (AT - 134)))) != 0)) {
 						{
-						this.State = 2512;
+						State = 2512;
 						expressionListWithNamed();
 						}
 					}
 
-					this.State = 2515;
+					State = 2515;
 					Match(T__144);
-					this.State = 2517;
+					State = 2517;
 					ErrorHandler.Sync(this);
 					_la = TokenStream.LA(1);
 					if (_la==DOT) {
 						{
-						this.State = 2516;
+						State = 2516;
 						chainedFunction();
 						}
 					}
@@ -653,20 +653,20 @@ namespace com.obnefen.esper.grammar.@internal.generated
             EventPropertyOrLibFunctionContext _localctx = new EventPropertyOrLibFunctionContext(Context, State);
             EnterRule(_localctx, 340, RULE_eventPropertyOrLibFunction);
             try {
-					this.State = 2521;
+					State = 2521;
 					ErrorHandler.Sync(this);
 					switch ( Interpreter.AdaptivePredict(TokenStream,333,Context) ) {
 					case 1:
 						EnterOuterAlt(_localctx, 1);
 						{
-						this.State = 2519;
+						State = 2519;
 						eventProperty();
 						}
 						break;
 					case 2:
 						EnterOuterAlt(_localctx, 2);
 						{
-						this.State = 2520;
+						State = 2520;
 						libFunction();
 						}
 						break;
@@ -691,21 +691,21 @@ namespace com.obnefen.esper.grammar.@internal.generated
             try {
 					EnterOuterAlt(_localctx, 1);
 					{
-					this.State = 2523;
+					State = 2523;
 					libFunctionWithClass();
-					this.State = 2528;
+					State = 2528;
 					ErrorHandler.Sync(this);
 					_la = TokenStream.LA(1);
 					while (_la==DOT) {
 						{
 						{
-						this.State = 2524;
+						State = 2524;
 						Match(DOT);
-						this.State = 2525;
+						State = 2525;
 						libFunctionNoClass();
 						}
 						}
-						this.State = 2530;
+						State = 2530;
 						ErrorHandler.Sync(this);
 						_la = TokenStream.LA(1);
 					}
@@ -730,44 +730,44 @@ namespace com.obnefen.esper.grammar.@internal.generated
             try {
 					EnterOuterAlt(_localctx, 1);
 					{
-					this.State = 2536;
+					State = 2536;
 					ErrorHandler.Sync(this);
 					switch ( Interpreter.AdaptivePredict(TokenStream,335,Context) ) {
 					case 1:
 						{
-						this.State = 2531;
+						State = 2531;
 						classIdentifier();
-						this.State = 2532;
+						State = 2532;
 						Match(DOT);
-						this.State = 2533;
+						State = 2533;
 						funcIdentInner();
 						}
 						break;
 					case 2:
 						{
-						this.State = 2535;
+						State = 2535;
 						funcIdentTop();
 						}
 						break;
 					}
-					this.State = 2543;
+					State = 2543;
 					ErrorHandler.Sync(this);
 					switch ( Interpreter.AdaptivePredict(TokenStream,337,Context) ) {
 					case 1:
 						{
-						this.State = 2538;
+						State = 2538;
 						((LibFunctionWithClassContext)_localctx).l = Match(T__143);
-						this.State = 2540;
+						State = 2540;
 						ErrorHandler.Sync(this);
 						_la = TokenStream.LA(1);
 						if (((((_la - 2)) & ~0x3f) == 0 && ((1L << (_la - 2)) & ((1L << (T__1 - 2)) | (1L << (T__6 - 2)) | (1L << (T__9 - 2)) | (1L << (T__10 - 2)) | (1L << (T__14 - 2)) | (1L << (T__15 - 2)) | (1L << (T__16 - 2)) | (1L << (T__17 - 2)) | (1L << (T__18 - 2)) | (1L << (T__19 - 2)) | (1L << (T__20 - 2)) | (1L << (T__21 - 2)) | (1L << (T__22 - 2)) | (1L << (T__24 - 2)) | (1L << (T__30 - 2)) | (1L << (T__32 - 2)) | (1L << (T__33 - 2)) | (1L << (T__34 - 2)) | (1L << (T__35 - 2)) | (1L << (T__41 - 2)) | (1L << (T__42 - 2)) | (1L << (T__46 - 2)) | (1L << (T__47 - 2)) | (1L << (T__48 - 2)) | (1L << (T__56 - 2)) | (1L << (T__58 - 2)) | (1L << (T__59 - 2)) | (1L << (T__60 - 2)) | (1L << (T__61 - 2)) | (1L << (T__62 - 2)) | (1L << (T__63 - 2)) | (1L << (T__64 - 2)))) != 0) || ((((_la - 66)) & ~0x3f) == 0 && ((1L << (_la - 66)) & ((1L << (T__65 - 66)) | (1L << (T__66 - 66)) | (1L << (T__67 - 66)) | (1L << (T__68 - 66)) | (1L << (T__69 - 66)) | (1L << (T__70 - 66)) | (1L << (T__71 - 66)) | (1L << (T__72 - 66)) | (1L << (T__73 - 66)) | (1L << (T__74 - 66)) | (1L << (T__75 - 66)) | (1L << (T__76 - 66)) | (1L << (T__78 - 66)) | (1L << (T__80 - 66)) | (1L << (T__81 - 66)) | (1L << (T__82 - 66)) | (1L << (T__83 - 66)) | (1L << (T__84 - 66)) | (1L << (T__106 - 66)) | (1L << (T__107 - 66)) | (1L << (T__108 - 66)) | (1L << (T__115 - 66)) | (1L << (T__116 - 66)) | (1L << (T__117 - 66)) | (1L << (T__119 - 66)) | (1L << (T__120 - 66)) | (1L << (T__121 - 66)) | (1L << (T__122 - 66)) | (1L << (T__123 - 66)) | (1L << (T__125 - 66)) | (1L << (T__127 - 66)))) != 0) || ((((_la - 134)) & ~0x3f) == 0 && ((1L << (_la - 134)) & ((1L << (T__133 - 134)) | (1L << (T__134 - 134)) | (1L << (T__142 - 134)) | (1L << (T__143 - 134)) | (1L << (T__145 - 134)) | (1L << (T__147 - 134)) | (1L << (IDENT - 134)) | (1L << (MINUS - 134)) | (1L << (PLUS - 134)) | (1L << (QUESTION - 134)) | (1L << (IntegerLiteral - 134)) | (1L << (FloatingPointLiteral - 134)) | (1L << (StringLiteral - 134)) | (1L << (QuotedStringLiteral - 134)) | (1L << (AT - 134)))) != 0)) {
 							{
-							this.State = 2539;
+							State = 2539;
 							libFunctionArgs();
 							}
 						}
 
-						this.State = 2542;
+						State = 2542;
 						Match(T__144);
 						}
 						break;
@@ -793,26 +793,26 @@ namespace com.obnefen.esper.grammar.@internal.generated
             try {
 					EnterOuterAlt(_localctx, 1);
 					{
-					this.State = 2545;
+					State = 2545;
 					funcIdentChained();
-					this.State = 2551;
+					State = 2551;
 					ErrorHandler.Sync(this);
 					switch ( Interpreter.AdaptivePredict(TokenStream,339,Context) ) {
 					case 1:
 						{
-						this.State = 2546;
+						State = 2546;
 						((LibFunctionNoClassContext)_localctx).l = Match(T__143);
-						this.State = 2548;
+						State = 2548;
 						ErrorHandler.Sync(this);
 						_la = TokenStream.LA(1);
 						if (((((_la - 2)) & ~0x3f) == 0 && ((1L << (_la - 2)) & ((1L << (T__1 - 2)) | (1L << (T__6 - 2)) | (1L << (T__9 - 2)) | (1L << (T__10 - 2)) | (1L << (T__14 - 2)) | (1L << (T__15 - 2)) | (1L << (T__16 - 2)) | (1L << (T__17 - 2)) | (1L << (T__18 - 2)) | (1L << (T__19 - 2)) | (1L << (T__20 - 2)) | (1L << (T__21 - 2)) | (1L << (T__22 - 2)) | (1L << (T__24 - 2)) | (1L << (T__30 - 2)) | (1L << (T__32 - 2)) | (1L << (T__33 - 2)) | (1L << (T__34 - 2)) | (1L << (T__35 - 2)) | (1L << (T__41 - 2)) | (1L << (T__42 - 2)) | (1L << (T__46 - 2)) | (1L << (T__47 - 2)) | (1L << (T__48 - 2)) | (1L << (T__56 - 2)) | (1L << (T__58 - 2)) | (1L << (T__59 - 2)) | (1L << (T__60 - 2)) | (1L << (T__61 - 2)) | (1L << (T__62 - 2)) | (1L << (T__63 - 2)) | (1L << (T__64 - 2)))) != 0) || ((((_la - 66)) & ~0x3f) == 0 && ((1L << (_la - 66)) & ((1L << (T__65 - 66)) | (1L << (T__66 - 66)) | (1L << (T__67 - 66)) | (1L << (T__68 - 66)) | (1L << (T__69 - 66)) | (1L << (T__70 - 66)) | (1L << (T__71 - 66)) | (1L << (T__72 - 66)) | (1L << (T__73 - 66)) | (1L << (T__74 - 66)) | (1L << (T__75 - 66)) | (1L << (T__76 - 66)) | (1L << (T__78 - 66)) | (1L << (T__80 - 66)) | (1L << (T__81 - 66)) | (1L << (T__82 - 66)) | (1L << (T__83 - 66)) | (1L << (T__84 - 66)) | (1L << (T__106 - 66)) | (1L << (T__107 - 66)) | (1L << (T__108 - 66)) | (1L << (T__115 - 66)) | (1L << (T__116 - 66)) | (1L << (T__117 - 66)) | (1L << (T__119 - 66)) | (1L << (T__120 - 66)) | (1L << (T__121 - 66)) | (1L << (T__122 - 66)) | (1L << (T__123 - 66)) | (1L << (T__125 - 66)) | (1L << (T__127 - 66)))) != 0) || ((((_la - 134)) & ~0x3f) == 0 && ((1L << (_la - 134)) & ((1L << (T__133 - 134)) | (1L << (T__134 - 134)) | (1L << (T__142 - 134)) | (1L << (T__143 - 134)) | (1L << (T__145 - 134)) | (1L << (T__147 - 134)) | (1L << (IDENT - 134)) | (1L << (MINUS - 134)) | (1L << (PLUS - 134)) | (1L << (QUESTION - 134)) | (1L << (IntegerLiteral - 134)) | (1L << (FloatingPointLiteral - 134)) | (1L << (StringLiteral - 134)) | (1L << (QuotedStringLiteral - 134)) | (1L << (AT - 134)))) != 0)) {
 							{
-							this.State = 2547;
+							State = 2547;
 							libFunctionArgs();
 							}
 						}
 
-						this.State = 2550;
+						State = 2550;
 						Match(T__144);
 						}
 						break;
