@@ -448,7 +448,7 @@ namespace com.obnefen.esper.grammar.@internal.generated
 				State = 1503;
 				ErrorHandler.Sync(this);
 				switch (TokenStream.LA(1)) {
-				case -1:
+				case Eof:
 				case 13:
 				case 40:
 				case 41:
