@@ -113,7 +113,7 @@ namespace com.obnefen.esper.grammar.@internal.generated
 
 				State = 1438; expression();
 				State = 1439; Match(14);
-				State = 1440; ((CreateContextGroupItemContext)_localctx).i = Match(195);
+				State = 1440; _localctx.i = Match(195);
 				}
 			}
 			catch (Antlr4.Runtime.RecognitionException re) {
@@ -215,7 +215,7 @@ namespace com.obnefen.esper.grammar.@internal.generated
 			try {
 				EnterOuterAlt(_localctx, 1);
 				{
-				State = 1460; ((CreateSchemaQualContext)_localctx).i = Match(195);
+				State = 1460; _localctx.i = Match(195);
 				State = 1461; columnList();
 				}
 			}
@@ -314,7 +314,7 @@ namespace com.obnefen.esper.grammar.@internal.generated
 				EnterOuterAlt(_localctx, 1);
 				{
 				State = 1475; Match(82);
-				State = 1476; ((IntoTableExprContext)_localctx).i = Match(195);
+				State = 1476; _localctx.i = Match(195);
 				}
 				Context.Stop = TokenStream.LT(-1);
 				paraphrases.Pop();
@@ -344,17 +344,17 @@ namespace com.obnefen.esper.grammar.@internal.generated
 				switch (TokenStream.LA(1)) {
 				case 57:
 					{
-					State = 1478; ((InsertIntoExprContext)_localctx).i = Match(57);
+					State = 1478; _localctx.i = Match(57);
 					}
 					break;
 				case 56:
 					{
-					State = 1479; ((InsertIntoExprContext)_localctx).r = Match(56);
+					State = 1479; _localctx.r = Match(56);
 					}
 					break;
 				case 58:
 					{
-					State = 1480; ((InsertIntoExprContext)_localctx).ir = Match(58);
+					State = 1480; _localctx.ir = Match(58);
 					}
 					break;
 				case 51:
@@ -588,17 +588,17 @@ namespace com.obnefen.esper.grammar.@internal.generated
 						switch (TokenStream.LA(1)) {
 						case 34:
 							{
-							State = 1519; ((OuterJoinContext)_localctx).tl = Match(34);
+							State = 1519; _localctx.tl = Match(34);
 							}
 							break;
 						case 35:
 							{
-							State = 1520; ((OuterJoinContext)_localctx).tr = Match(35);
+							State = 1520; _localctx.tr = Match(35);
 							}
 							break;
 						case 36:
 							{
-							State = 1521; ((OuterJoinContext)_localctx).tf = Match(36);
+							State = 1521; _localctx.tf = Match(36);
 							}
 							break;
 						default:
@@ -613,7 +613,7 @@ namespace com.obnefen.esper.grammar.@internal.generated
 					break;
 				case 32:
 					{
-					State = 1527; ((OuterJoinContext)_localctx).i = Match(32);
+					State = 1527; _localctx.i = Match(32);
 					}
 					break;
 				default:
@@ -743,17 +743,17 @@ namespace com.obnefen.esper.grammar.@internal.generated
 				switch ( Interpreter.AdaptivePredict(TokenStream,178,Context) ) {
 				case 1:
 					{
-					State = 1550; ((SelectClauseContext)_localctx).s = Match(56);
+					State = 1550; _localctx.s = Match(56);
 					}
 					break;
 				case 2:
 					{
-					State = 1551; ((SelectClauseContext)_localctx).s = Match(57);
+					State = 1551; _localctx.s = Match(57);
 					}
 					break;
 				case 3:
 					{
-					State = 1552; ((SelectClauseContext)_localctx).s = Match(58);
+					State = 1552; _localctx.s = Match(58);
 					}
 					break;
 				}
@@ -762,7 +762,7 @@ namespace com.obnefen.esper.grammar.@internal.generated
 				_la = TokenStream.LA(1);
 				if (_la==42) {
 					{
-					State = 1555; ((SelectClauseContext)_localctx).d = Match(42);
+					State = 1555; _localctx.d = Match(42);
 					}
 				}
 

@@ -593,19 +593,19 @@ namespace com.obnefen.esper.grammar.@internal.generated
 					case T__47:
 						{
 						State = 2506;
-						((FirstLastWindowAggregationContext)_localctx).q = Match(T__47);
+						_localctx.q = Match(T__47);
 						}
 						break;
 					case T__48:
 						{
 						State = 2507;
-						((FirstLastWindowAggregationContext)_localctx).q = Match(T__48);
+						_localctx.q = Match(T__48);
 						}
 						break;
 					case T__1:
 						{
 						State = 2508;
-						((FirstLastWindowAggregationContext)_localctx).q = Match(T__1);
+						_localctx.q = Match(T__1);
 						}
 						break;
 					default:
@@ -756,7 +756,7 @@ namespace com.obnefen.esper.grammar.@internal.generated
 					case 1:
 						{
 						State = 2538;
-						((LibFunctionWithClassContext)_localctx).l = Match(T__143);
+						_localctx.l = Match(T__143);
 						State = 2540;
 						ErrorHandler.Sync(this);
 						_la = TokenStream.LA(1);
@@ -801,7 +801,7 @@ namespace com.obnefen.esper.grammar.@internal.generated
 					case 1:
 						{
 						State = 2546;
-						((LibFunctionNoClassContext)_localctx).l = Match(T__143);
+						_localctx.l = Match(T__143);
 						State = 2548;
 						ErrorHandler.Sync(this);
 						_la = TokenStream.LA(1);
