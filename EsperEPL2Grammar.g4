@@ -1,0 +1,964 @@
+// Work in progress: rules 28-149 and 174+ written; rules 0-27, 150-173 and the lexer rules still to come (the rules at the end are stand-ins).
+grammar EsperEPL2Grammar;
+
+@parser::members {
+	private System.Collections.Generic.Stack<string> paraphrases = new System.Collections.Generic.Stack<string>();
+}
+
+onSelectExpr
+	: (INSERT insertIntoExpr)? SELECT (AND_EXPR? DELETE)? DISTINCT? selectionList onExprFrom? (WHERE whereClause)? (GROUP BY groupByListExpr)? (HAVING havingClause)? (ORDER BY orderByListExpr)? (ROW_LIMIT_EXPR rowLimit)?
+	;
+
+onUpdateExpr
+	: UPDATE n=IDENT (AS identOrTicked | identOrTicked)? SET onSetAssignmentList (WHERE whereClause)?
+	;
+
+onSelectInsertExpr
+	: INSERT insertIntoExpr SELECT selectionList onSelectInsertFromClause? (WHERE whereClause)?
+	;
+
+onSelectInsertFromClause
+	: FROM propertyExpression (AS identOrTicked | identOrTicked)?
+	;
+
+outputClauseInsert
+	: OUTPUT (f=FIRST | a=ALL)
+	;
+
+onDeleteExpr
+	: DELETE onExprFrom (WHERE whereClause)?
+	;
+
+onSetExpr
+	: SET onSetAssignmentList
+	;
+
+onSetAssignmentList
+	: onSetAssignment (COMMA onSetAssignment)*
+	;
+
+onSetAssignment
+	: eventProperty EQUALS expression
+	| expression
+	;
+
+onExprFrom
+	: FROM n=IDENT (AS identOrTicked | identOrTicked)?
+	;
+
+createWindowExpr
+	: CREATE WINDOW i=IDENT viewExpressions? (ru=RETAINUNION | ri=RETAININTERSECTION)? AS? (createWindowExprModelAfter | LPAREN createColumnList RPAREN) (i1=INSERT (WHERE expression)?)?
+	;
+
+createWindowExprModelAfter
+	: (SELECT createSelectionList FROM)? classIdentifier
+	;
+
+createIndexExpr
+	: CREATE u=IDENT? INDEX n=IDENT ON w=IDENT LPAREN createIndexColumnList RPAREN
+	;
+
+createIndexColumnList
+	: createIndexColumn (COMMA createIndexColumn)*
+	;
+
+createIndexColumn
+	: (expression | LPAREN i=expressionList? RPAREN) (t=IDENT (LPAREN p=expressionList? RPAREN)?)?
+	;
+
+createVariableExpr
+	: CREATE c=IDENT? VARIABLE classIdentifierWithDimensions n=IDENT (EQUALS expression)?
+	;
+
+createTableExpr
+	: CREATE TABLE n=IDENT AS? LPAREN createTableColumnList RPAREN
+	;
+
+createTableColumnList
+	: createTableColumn (COMMA createTableColumn)*
+	;
+
+createTableColumn
+	: n=IDENT (classIdentifierWithDimensions | builtinFunc | libFunction) p=IDENT? k=IDENT? (typeExpressionAnnotation | annotationEnum)*
+	;
+
+createColumnList
+	@init { paraphrases.Push("column list"); }
+	@after { paraphrases.Pop(); }
+	: createColumnListElement (COMMA createColumnListElement)*
+	;
+
+createColumnListElement
+	: classIdentifier (VALUE_NULL | classIdentifierWithDimensions)
+	;
+
+createSelectionList
+	@init { paraphrases.Push("select clause"); }
+	@after { paraphrases.Pop(); }
+	: createSelectionListElement (COMMA createSelectionListElement)*
+	;
+
+createSelectionListElement
+	: s=STAR
+	| eventProperty (AS i=IDENT)?
+	| constant AS i=IDENT
+	;
+
+createSchemaExpr
+	: CREATE keyword=IDENT? createSchemaDef
+	;
+
+createSchemaDef
+	: SCHEMA name=IDENT AS? (variantList | LPAREN createColumnList? RPAREN) createSchemaQual*
+	;
+
+fafDelete
+	: DELETE FROM classIdentifier (AS identOrTicked | identOrTicked)? (WHERE whereClause)?
+	;
+
+fafUpdate
+	: UPDATE updateDetails
+	;
+
+fafInsert
+	: INSERT insertIntoExpr VALUES LPAREN expressionList RPAREN
+	;
+
+createDataflow
+	: CREATE DATAFLOW name=IDENT AS? gopList
+	;
+
+gopList
+	: gop gop*
+	;
+
+gop
+	: annotationEnum* (s=SELECT | opName=IDENT) gopParams? gopOut? LCURLY gopDetail? COMMA? RCURLY
+	| createSchemaExpr COMMA
+	;
+
+gopParams
+	: LPAREN gopParamsItemList RPAREN
+	;
+
+gopParamsItemList
+	: gopParamsItem (COMMA gopParamsItem)*
+	;
+
+gopParamsItem
+	: (n=classIdentifier | gopParamsItemMany) gopParamsItemAs?
+	;
+
+gopParamsItemMany
+	: LPAREN classIdentifier COMMA classIdentifier {} RPAREN
+	;
+
+gopParamsItemAs
+	: AS a=IDENT
+	;
+
+gopOut
+	: ROW gopOutItem (COMMA gopOutItem)*
+	;
+
+gopOutItem
+	: n=classIdentifier gopOutTypeList?
+	;
+
+gopOutTypeList
+	: LT_TO_GT gopOutTypeParam (COMMA gopOutTypeParam)* GT_TO_LT
+	;
+
+gopOutTypeParam
+	: (gopOutTypeItem | q=QUESTION)
+	;
+
+gopOutTypeItem
+	: classIdentifier gopOutTypeList?
+	;
+
+gopDetail
+	: gopConfig (COMMA gopConfig)*
+	;
+
+gopConfig
+	: ATCHAR (EQUALS | COLON) LPAREN selectExpr RPAREN
+	| n=IDENT (EQUALS | COLON) (expression | jsonobject | jsonarray)
+	;
+
+createContextExpr
+	: CREATE CONTEXT name=IDENT AS? createContextDetail
+	;
+
+createExpressionExpr
+	: CREATE expressionDecl
+	;
+
+createContextDetail
+	: createContextChoice
+	| contextContextNested COMMA contextContextNested (COMMA contextContextNested)*
+	;
+
+contextContextNested
+	: CONTEXT name=IDENT AS? createContextChoice
+	;
+
+createContextChoice
+	: START (ATCHAR i=IDENT | r1=createContextRangePoint) (END r2=createContextRangePoint)?
+	| INITIATED BY? createContextDistinct? (ATCHAR i=IDENT AND_EXPR)? r1=createContextRangePoint (TERMINATED BY? r2=createContextRangePoint)?
+	| PARTITION BY? createContextPartitionItem (COMMA createContextPartitionItem)* createContextPartitionInit? createContextPartitionTerm?
+	| createContextGroupItem (COMMA createContextGroupItem)* FROM eventFilterExpression
+	| COALESCE BY? createContextCoalesceItem (COMMA createContextCoalesceItem)* g=IDENT number p=IDENT?
+	;
+
+createContextDistinct
+	: DISTINCT LPAREN expressionList? RPAREN
+	;
+
+createContextRangePoint
+	: createContextFilter
+	| patternInclusionExpression (ATCHAR i=IDENT)?
+	| crontabLimitParameterSet
+	| AFTER timePeriod
+	;
+
+createContextFilter
+	: eventFilterExpression (AS? i=IDENT)?
+	;
+
+createContextPartitionItem
+	: eventProperty ((AND_EXPR | COMMA) eventProperty)* FROM eventFilterExpression (AS? keywordAllowedIdent)?
+	;
+
+createContextCoalesceItem
+	: libFunctionNoClass FROM eventFilterExpression
+	;
+
+createContextGroupItem
+	: GROUP BY? expression AS i=IDENT
+	;
+
+createContextPartitionInit
+	: INITIATED BY? createContextFilter (COMMA createContextFilter)*
+	;
+
+createContextPartitionTerm
+	: TERMINATED BY? createContextRangePoint
+	;
+
+createSchemaQual
+	: i=IDENT columnList
+	;
+
+variantList
+	: variantListElement (COMMA variantListElement)*
+	;
+
+variantListElement
+	: STAR
+	| classIdentifier
+	;
+
+intoTableExpr
+	@init { paraphrases.Push("into-table clause"); }
+	@after { paraphrases.Pop(); }
+	: TABLE i=IDENT
+	;
+
+insertIntoExpr
+	@init { paraphrases.Push("insert-into clause"); }
+	@after { paraphrases.Pop(); }
+	: (i=ISTREAM | r=RSTREAM | ir=IRSTREAM)? INTO classIdentifier (LPAREN columnList? RPAREN)?
+	;
+
+columnList
+	: IDENT (COMMA IDENT)*
+	;
+
+fromClause
+	@init { paraphrases.Push("from clause"); }
+	@after { paraphrases.Pop(); }
+	: streamExpression (regularJoin | outerJoinList)
+	;
+
+regularJoin
+	: (COMMA streamExpression)*
+	;
+
+outerJoinList
+	: outerJoin outerJoin*
+	;
+
+outerJoin
+	@init { paraphrases.Push("outer join"); }
+	@after { paraphrases.Pop(); }
+	: ((((tl=LEFT | tr=RIGHT | tf=FULL) OUTER)?) | i=INNER) JOIN streamExpression outerJoinIdent?
+	;
+
+outerJoinIdent
+	: ON outerJoinIdentPair (AND_EXPR outerJoinIdentPair)*
+	;
+
+outerJoinIdentPair
+	: eventProperty EQUALS eventProperty
+	;
+
+whereClause
+	@init { paraphrases.Push("where clause"); }
+	@after { paraphrases.Pop(); }
+	: evalOrExpression
+	;
+
+selectClause
+	@init { paraphrases.Push("select clause"); }
+	@after { paraphrases.Pop(); }
+	: (s=RSTREAM | s=ISTREAM | s=IRSTREAM)? d=DISTINCT? selectionList
+	;
+
+selectionList
+	: selectionListElement (COMMA selectionListElement)*
+	;
+
+selectionListElement
+	: s=STAR
+	| streamSelector
+	| selectionListElementExpr
+	;
+
+selectionListElementExpr
+	: expression selectionListElementAnno? (AS? keywordAllowedIdent)?
+	;
+
+selectionListElementAnno
+	: ATCHAR i=IDENT
+	;
+
+streamSelector
+	: s=IDENT DOT STAR (AS i=IDENT)?
+	;
+
+streamExpression
+	: (eventFilterExpression | patternInclusionExpression | databaseJoinExpression | methodJoinExpression)
+	  viewExpressions? (AS identOrTicked | identOrTicked)? (u=UNIDIRECTIONAL)? (ru=RETAINUNION | ri=RETAININTERSECTION)?
+	;
+
+forExpr
+	: FOR i=IDENT (LPAREN expressionList? RPAREN)?
+	;
+
+patternInclusionExpression
+	: annotationEnum* PATTERN LBRACK patternExpression RBRACK
+	;
+
+databaseJoinExpression
+	: SQL COLON i=IDENT LBRACK (s=STRING_LITERAL | s=QUOTED_STRING_LITERAL) (METADATASQL (s2=STRING_LITERAL | s2=QUOTED_STRING_LITERAL))? RBRACK
+	;
+
+methodJoinExpression
+	: i=IDENT COLON classIdentifier typeExpressionAnnotation? (LPAREN expressionList? RPAREN)?
+	;
+
+viewExpressions
+	: (DOT viewExpressionWNamespace (DOT viewExpressionWNamespace)*
+	| HASHCHAR viewExpressionOptNamespace (HASHCHAR viewExpressionOptNamespace)*)
+	;
+
+viewExpressionWNamespace
+	: ns=IDENT COLON viewWParameters
+	;
+
+viewExpressionOptNamespace
+	: (ns=IDENT COLON)? viewWParameters
+	;
+
+viewWParameters
+	: (i=IDENT | m=MERGE) (LPAREN expressionWithTimeList? RPAREN)?
+	;
+
+groupByListExpr
+	: groupByListChoice (COMMA groupByListChoice)*
+	;
+
+groupByListChoice
+	: e1=expression
+	| groupByCubeOrRollup
+	| groupByGroupingSets
+	;
+
+groupByCubeOrRollup
+	: (CUBE | ROLLUP) LPAREN groupByCombinableExpr (COMMA groupByCombinableExpr)* RPAREN
+	;
+
+groupByGroupingSets
+	: GROUPING SETS LPAREN groupBySetsChoice (COMMA groupBySetsChoice)* RPAREN
+	;
+
+groupBySetsChoice
+	: groupByCubeOrRollup
+	| groupByCombinableExpr
+	;
+
+groupByCombinableExpr
+	: e1=expression
+	| LPAREN (expression (COMMA expression)*)? RPAREN
+	;
+
+orderByListExpr
+	: orderByListElement (COMMA orderByListElement)*
+	;
+
+orderByListElement
+	: expression (a=ASC | d=DESC)?
+	;
+
+havingClause
+	: evalOrExpression
+	;
+
+outputLimit
+	: outputLimitAfter? (k=ALL | k=FIRST | k=LAST | k=SNAPSHOT)?
+	  ( (ev=EVERY_EXPR (timePeriod | (number | i=IDENT) e=EVENTS))
+	  | (at=AT crontabLimitParameterSet)
+	  | (wh=WHEN expression (THEN onSetExpr)?)
+	  | (t=WHEN TERMINATED (AND_EXPR expression)? (THEN onSetExpr)?)
+	  |
+	  )
+	  outputLimitAndTerm?
+	;
+
+outputLimitAndTerm
+	: AND_EXPR WHEN TERMINATED (AND_EXPR expression)? (THEN onSetExpr)?
+	;
+
+outputLimitAfter
+	: a=AFTER (timePeriod | number EVENTS)
+	;
+
+rowLimit
+	: (n1=numberconstant | i1=IDENT) ((c=COMMA | o=OFFSET) (n2=numberconstant | i2=IDENT))?
+	;
+
+crontabLimitParameterSet
+	: LPAREN expressionWithTimeList RPAREN
+	;
+
+whenClause
+	: WHEN expression THEN expression
+	;
+
+elseClause
+	: ELSE expression
+	;
+
+matchRecog
+	: MATCH_RECOGNIZE LPAREN matchRecogPartitionBy? matchRecogMeasures matchRecogMatchesSelection? matchRecogMatchesAfterSkip? matchRecogPattern matchRecogMatchesInterval? matchRecogDefine RPAREN
+	;
+
+matchRecogPartitionBy
+	: PARTITION BY expression (COMMA expression)*
+	;
+
+matchRecogMeasures
+	: MEASURES matchRecogMeasureItem (COMMA matchRecogMeasureItem)*
+	;
+
+matchRecogMeasureItem
+	: expression (AS i=IDENT)?
+	;
+
+matchRecogMatchesSelection
+	: ALL MATCHES
+	;
+
+matchRecogPattern
+	: PATTERN LPAREN matchRecogPatternAlteration RPAREN
+	;
+
+matchRecogMatchesAfterSkip
+	: AFTER i1=keywordAllowedIdent i2=keywordAllowedIdent i3=keywordAllowedIdent i4=keywordAllowedIdent i5=keywordAllowedIdent
+	;
+
+matchRecogMatchesInterval
+	: i=IDENT timePeriod (OR_EXPR t=TERMINATED)?
+	;
+
+matchRecogPatternAlteration
+	: matchRecogPatternConcat (o=BOR matchRecogPatternConcat)*
+	;
+
+matchRecogPatternConcat
+	: matchRecogPatternUnary+
+	;
+
+matchRecogPatternUnary
+	: matchRecogPatternPermute
+	| matchRecogPatternNested
+	| matchRecogPatternAtom
+	;
+
+matchRecogPatternNested
+	: LPAREN matchRecogPatternAlteration RPAREN ((s=STAR | s=PLUS | s=QUESTION) (reluctant=QUESTION)?)? matchRecogPatternRepeat?
+	;
+
+matchRecogPatternPermute
+	: MATCH_RECOGNIZE_PERMUTE LPAREN matchRecogPatternAlteration (COMMA matchRecogPatternAlteration)* RPAREN
+	;
+
+matchRecogPatternAtom
+	: i=IDENT ((s=STAR | s=PLUS | s=QUESTION) (reluctant=QUESTION)?)? matchRecogPatternRepeat?
+	;
+
+matchRecogPatternRepeat
+	: LCURLY e1=expression? comma=COMMA? e2=expression? RCURLY
+	;
+
+matchRecogDefine
+	: DEFINE matchRecogDefineItem (COMMA matchRecogDefineItem)*
+	;
+
+matchRecogDefineItem
+	: i=IDENT AS expression
+	;
+
+expression
+	: caseExpression
+	;
+
+caseExpression
+	: CASE whenClause+ elseClause? END
+	| CASE expression whenClause+ elseClause? END
+	| evalOrExpression
+	;
+
+evalOrExpression
+	: evalAndExpression (op=OR_EXPR evalAndExpression)*
+	;
+
+evalAndExpression
+	: bitWiseExpression (op=AND_EXPR bitWiseExpression)*
+	;
+
+bitWiseExpression
+	: negatedExpression ((BAND | BOR | BXOR) negatedExpression)*
+	;
+
+funcIdentTop
+	: escapableIdent
+	;
+
+funcIdentInner
+	: escapableIdent
+	;
+
+funcIdentChained
+	: escapableIdent
+	;
+
+libFunctionArgs
+	: (ALL | DISTINCT)? expressionWithNamed (COMMA expressionWithNamed)*
+	;
+
+patternExpression
+	: followedByExpression
+	;
+
+followedByExpression
+	: orExpression (FOLLOWED_BY orExpression)*
+	;
+
+orExpression
+	: andExpression (OR_EXPR andExpression)*
+	;
+
+andExpression
+	: matchUntilExpression (AND_EXPR matchUntilExpression)*
+	;
+
+matchUntilExpression
+	: matchUntilRange? qualifyExpression (UNTIL qualifyExpression)?
+	;
+
+qualifyExpression
+	: ((EVERY_EXPR | NOT_EXPR | EVERY_DISTINCT_EXPR distinctExpressionList) matchUntilRange?)? guardPostFix
+	;
+
+guardPostFix
+	: (atomicExpression | LPAREN patternExpression RPAREN) (WHERE guardWhereExpression | WHILE guardWhileExpression)?
+	;
+
+distinctExpressionList
+	: LPAREN distinctExpressionAtom (COMMA distinctExpressionAtom)* RPAREN
+	;
+
+distinctExpressionAtom
+	: expressionWithTime
+	;
+
+atomicExpression
+	: observerExpression
+	| patternFilterExpression
+	;
+
+observerExpression
+	: ns=IDENT COLON (nm=IDENT | a=AT) LPAREN expressionListWithNamedWithTime? RPAREN
+	;
+
+guardWhereExpression
+	: IDENT COLON IDENT LPAREN expressionWithTimeList? RPAREN
+	;
+
+guardWhileExpression
+	: LPAREN expression RPAREN
+	;
+
+matchUntilRange
+	: LBRACK (low=expression (c1=COLON high=expression?)? | c2=COLON upper=expression) RBRACK
+	;
+
+eventFilterExpression
+	: (i=IDENT EQUALS)? classIdentifier (LPAREN expressionList? RPAREN)? propertyExpression?
+	;
+
+propertyExpression
+	: propertyExpressionAtomic propertyExpressionAtomic*
+	;
+
+propertyExpressionAtomic
+	: LBRACK propertyExpressionSelect? expression typeExpressionAnnotation? (AS n=IDENT)? (WHERE where=expression)? RBRACK
+	;
+
+propertyExpressionSelect
+	: SELECT propertySelectionList FROM
+	;
+
+propertySelectionList
+	: propertySelectionListElement (COMMA propertySelectionListElement)*
+	;
+
+propertySelectionListElement
+	: s=STAR
+	| propertyStreamSelector
+	| expression (AS keywordAllowedIdent)?
+	;
+
+propertyStreamSelector
+	: s=IDENT DOT STAR (AS i=IDENT)?
+	;
+
+typeExpressionAnnotation
+	: ATCHAR n=IDENT LPAREN v=IDENT RPAREN
+	;
+
+patternFilterExpression
+	: (i=IDENT EQUALS)? classIdentifier (LPAREN expressionList? RPAREN)? propertyExpression? patternFilterAnnotation?
+	;
+
+patternFilterAnnotation
+	: ATCHAR i=IDENT (LPAREN number RPAREN)?
+	;
+
+classIdentifierWithDimensions
+	: classIdentifier dimensions*
+	;
+
+dimensions
+	: LBRACK p=IDENT? RBRACK
+	;
+
+classIdentifier
+	: i1=escapableStr (DOT i2=escapableStr)*
+	;
+
+classIdentifierGenericArgs
+	: LT classIdentifierGenericArgsList GT
+	;
+
+classIdentifierGenericArgsList
+	: classIdentifier (COMMA classIdentifier)*
+	;
+
+expressionListWithNamed
+	: expressionWithNamed (COMMA expressionWithNamed)*
+	;
+
+expressionListWithNamedWithTime
+	: expressionWithNamedWithTime (COMMA expressionWithNamedWithTime)*
+	;
+
+expressionWithNamed
+	: expressionNamedParameter
+	| expressionWithTime
+	;
+
+expressionWithNamedWithTime
+	: expressionNamedParameterWithTime
+	| expressionWithTimeInclLast
+	;
+
+expressionNamedParameter
+	: IDENT COLON (expression | LPAREN expressionList? RPAREN)
+	;
+
+expressionNamedParameterWithTime
+	: IDENT COLON (expressionWithTime | LPAREN expressionWithTimeList? RPAREN)
+	;
+
+expressionList
+	: expression (COMMA expression)*
+	;
+
+expressionWithTimeList
+	: expressionWithTimeInclLast (COMMA expressionWithTimeInclLast)*
+	;
+
+expressionWithTime
+	: lastWeekdayOperand
+	| timePeriod
+	| expressionQualifyable
+	| rangeOperand
+	| frequencyOperand
+	| lastOperator
+	| weekDayOperator
+	| numericParameterList
+	| STAR
+	| propertyStreamSelector
+	;
+
+expressionWithTimeInclLast
+	: lastOperand
+	| expressionWithTime
+	;
+
+expressionQualifyable
+	: expression (a=ASC | d=DESC | s=TIMEPERIOD_SECONDS | s=TIMEPERIOD_SECOND | s=TIMEPERIOD_SEC)?
+	;
+
+lastWeekdayOperand
+	: LW
+	;
+
+lastOperand
+	: LAST
+	;
+
+frequencyOperand
+	: STAR DIV (number | i=IDENT | substitution)
+	;
+
+rangeOperand
+	: (n1=number | i1=IDENT | s1=substitution) COLON (n2=number | i2=IDENT | s2=substitution)
+	;
+
+lastOperator
+	: (number | i=IDENT | substitution) LAST
+	;
+
+weekDayOperator
+	: (number | i=IDENT | substitution) WEEKDAY
+	;
+
+numericParameterList
+	: LBRACK numericListParameter (COMMA numericListParameter)* RBRACK
+	;
+
+numericListParameter
+	: rangeOperand
+	| frequencyOperand
+	| numberconstant
+	;
+
+eventProperty
+	: eventPropertyAtomic (DOT eventPropertyAtomic)*
+	;
+
+eventPropertyAtomic
+	: eventPropertyIdent (lb=LBRACK ni=number RBRACK q=QUESTION? | lp=LPAREN (s=STRING_LITERAL | s=QUOTED_STRING_LITERAL) RPAREN q=QUESTION? | q1=QUESTION)?
+	;
+
+eventPropertyIdent
+	: ipi=keywordAllowedIdent (ESCAPECHAR DOT ipi2=keywordAllowedIdent?)*
+	;
+
+identOrTicked
+	: i1=IDENT
+	| i2=TICKED_STRING_LITERAL
+	;
+
+keywordAllowedIdent
+	: i1=IDENT
+	| i2=TICKED_STRING_LITERAL
+	| AT
+	| COUNT
+	| ESCAPE
+	| EVERY_EXPR
+	| SCHEMA
+	| SUM
+	| AVG
+	| MAX
+	| MIN
+	| COALESCE
+	| MEDIAN
+	| STDDEV
+	| AVEDEV
+	| EVENTS
+	| FIRST
+	| LAST
+	| WHILE
+	| MERGE
+	| MATCHED
+	| UNIDIRECTIONAL
+	| RETAINUNION
+	| RETAININTERSECTION
+	| UNTIL
+	| PATTERN
+	| SQL
+	| METADATASQL
+	| PREVIOUS
+	| PREVIOUSTAIL
+	| PRIOR
+	| WEEKDAY
+	| LW
+	| INSTANCEOF
+	| TYPEOF
+	| CAST
+	| SNAPSHOT
+	| VARIABLE
+	| TABLE
+	| INDEX
+	| WINDOW
+	| LEFT
+	| RIGHT
+	| OUTER
+	| FULL
+	| JOIN
+	| DEFINE
+	| PARTITION
+	| MATCHES
+	| CONTEXT
+	| FOR
+	| USING
+	;
+
+escapableStr
+	: i1=IDENT
+	| i2=EVENTS
+	| i3=TICKED_STRING_LITERAL
+	;
+
+escapableIdent
+	: IDENT
+	| t=TICKED_STRING_LITERAL
+	;
+
+timePeriod
+	: yearPart monthPart? weekPart? dayPart? hourPart? minutePart? secondPart? millisecondPart? microsecondPart?
+	| monthPart weekPart? dayPart? hourPart? minutePart? secondPart? millisecondPart? microsecondPart?
+	| weekPart dayPart? hourPart? minutePart? secondPart? millisecondPart? microsecondPart?
+	| dayPart hourPart? minutePart? secondPart? millisecondPart? microsecondPart?
+	| hourPart minutePart? secondPart? millisecondPart? microsecondPart?
+	| minutePart secondPart? millisecondPart? microsecondPart?
+	| secondPart millisecondPart? microsecondPart?
+	| millisecondPart microsecondPart?
+	| microsecondPart
+	;
+
+yearPart
+	: (numberconstant | i=IDENT | substitution) (TIMEPERIOD_YEARS | TIMEPERIOD_YEAR)
+	;
+
+monthPart
+	: (numberconstant | i=IDENT | substitution) (TIMEPERIOD_MONTHS | TIMEPERIOD_MONTH)
+	;
+
+weekPart
+	: (numberconstant | i=IDENT | substitution) (TIMEPERIOD_WEEKS | TIMEPERIOD_WEEK)
+	;
+
+dayPart
+	: (numberconstant | i=IDENT | substitution) (TIMEPERIOD_DAYS | TIMEPERIOD_DAY)
+	;
+
+hourPart
+	: (numberconstant | i=IDENT | substitution) (TIMEPERIOD_HOURS | TIMEPERIOD_HOUR)
+	;
+
+minutePart
+	: (numberconstant | i=IDENT | substitution) (TIMEPERIOD_MINUTES | TIMEPERIOD_MINUTE | MIN)
+	;
+
+secondPart
+	: (numberconstant | i=IDENT | substitution) (TIMEPERIOD_SECONDS | TIMEPERIOD_SECOND | TIMEPERIOD_SEC)
+	;
+
+millisecondPart
+	: (numberconstant | i=IDENT | substitution) (TIMEPERIOD_MILLISECONDS | TIMEPERIOD_MILLISECOND | TIMEPERIOD_MILLISEC)
+	;
+
+microsecondPart
+	: (numberconstant | i=IDENT | substitution) (TIMEPERIOD_MICROSECONDS | TIMEPERIOD_MICROSECOND | TIMEPERIOD_MICROSEC)
+	;
+
+number
+	: IntegerLiteral
+	| FloatingPointLiteral
+	;
+
+substitution
+	: q=QUESTION (COLON substitutionSlashIdent)? (COLON classIdentifierWithDimensions)?
+	;
+
+substitutionSlashIdent
+	: d=DIV? i1=escapableStr (DIV i2=escapableStr)*
+	;
+
+constant
+	: numberconstant
+	| stringconstant
+	| t=BOOLEAN_TRUE
+	| f=BOOLEAN_FALSE
+	| nu=VALUE_NULL
+	;
+
+numberconstant
+	: (m=MINUS | p=PLUS)? number
+	;
+
+stringconstant
+	: sl=STRING_LITERAL
+	| qsl=QUOTED_STRING_LITERAL
+	;
+
+jsonvalue
+	: constant
+	| jsonobject
+	| jsonarray
+	;
+
+jsonobject
+	: LCURLY jsonmembers? RCURLY
+	;
+
+jsonarray
+	: LBRACK jsonelements? RBRACK
+	;
+
+jsonelements
+	: jsonvalue (COMMA jsonvalue)*
+	;
+
+jsonmembers
+	: jsonpair (COMMA jsonpair)*
+	;
+
+jsonpair
+	: (stringconstant | keywordAllowedIdent) COLON jsonvalue
+	;
+
+annotationEnum : IDENT ;
+builtinFunc : IDENT ;
+expressionDecl : IDENT ;
+libFunction : IDENT ;
+libFunctionNoClass : IDENT ;
+negatedExpression : IDENT ;
+selectExpr : IDENT ;
+updateDetails : IDENT ;
