@@ -1,9 +1,125 @@
-// Work in progress: rules 28-149 and 174+ written; rules 0-27, 150-173 and the lexer rules still to come (the rules at the end are stand-ins).
+// WIP: parser rules assembled; lexer rules still missing (issue 9)
 grammar EsperEPL2Grammar;
 
 @parser::members {
 	private System.Collections.Generic.Stack<string> paraphrases = new System.Collections.Generic.Stack<string>();
 }
+
+startEPLExpressionRule
+	: (annotationEnum | expressionDecl)* eplExpression EOF
+	;
+
+startPatternExpressionRule
+	: (annotationEnum | expressionDecl)* patternExpression EOF
+	;
+
+startEventPropertyRule
+	: eventProperty EOF
+	;
+
+startJsonValueRule
+	: jsonvalue EOF
+	;
+
+expressionDecl
+	: EXPRESSIONDECL classIdentifier? (array=LBRACK RBRACK)? expressionDialect? name=IDENT (LPAREN columnList? RPAREN)? expressionDef
+	;
+
+expressionDialect
+	: d=IDENT COLON
+	;
+
+expressionDef
+	: LCURLY expressionLambdaDecl? expression RCURLY
+	| LBRACK stringconstant RBRACK
+	;
+
+expressionLambdaDecl
+	: (i=IDENT | LPAREN columnList RPAREN) (GOES | FOLLOWED_BY)
+	;
+
+annotationEnum
+	: ATCHAR classIdentifier (LPAREN (elementValuePairsEnum | elementValueEnum)? RPAREN)?
+	;
+
+elementValuePairsEnum
+	: elementValuePairEnum (COMMA elementValuePairEnum)*
+	;
+
+elementValuePairEnum
+	: keywordAllowedIdent EQUALS elementValueEnum
+	;
+
+elementValueEnum
+	: annotationEnum
+	| elementValueArrayEnum
+	| constant
+	| classIdentifier
+	;
+
+elementValueArrayEnum
+	: LCURLY (elementValueEnum (COMMA elementValueEnum)*)? COMMA? RCURLY
+	;
+
+eplExpression
+	: contextExpr? (selectExpr | createWindowExpr | createIndexExpr | createVariableExpr | createTableExpr | createSchemaExpr | createContextExpr | createExpressionExpr | onExpr | updateExpr | createDataflow | fafDelete | fafUpdate | fafInsert) forExpr?
+	;
+
+contextExpr
+	: CONTEXT i=IDENT
+	;
+
+selectExpr
+	: (INTO intoTableExpr)? (INSERT insertIntoExpr)? SELECT selectClause (FROM fromClause)? matchRecog? (WHERE whereClause)? (GROUP BY groupByListExpr)? (HAVING havingClause)? (OUTPUT outputLimit)? (ORDER BY orderByListExpr)? (ROW_LIMIT_EXPR rowLimit)?
+	;
+
+onExpr
+	: ON onStreamExpr (onDeleteExpr | onSelectExpr (onSelectInsertExpr+ outputClauseInsert?)? | onSetExpr | onUpdateExpr | onMergeExpr)
+	;
+
+onStreamExpr
+	: (eventFilterExpression | patternInclusionExpression) (AS identOrTicked | identOrTicked)?
+	;
+
+updateExpr
+	: UPDATE ISTREAM updateDetails
+	;
+
+updateDetails
+	: classIdentifier (AS identOrTicked | identOrTicked)? SET onSetAssignmentList (WHERE whereClause)?
+	;
+
+onMergeExpr
+	: MERGE INTO? n=IDENT (AS identOrTicked | identOrTicked)? (onMergeDirectInsert | (WHERE whereClause)? mergeItem+)
+	;
+
+mergeItem
+	: (mergeMatched | mergeUnmatched)
+	;
+
+mergeMatched
+	: WHEN MATCHED (AND_EXPR expression)? mergeMatchedItem+
+	;
+
+mergeMatchedItem
+	: THEN (u=UPDATE SET onSetAssignmentList {} (WHERE whereClause)? | d=DELETE (WHERE whereClause)? | mergeInsert)
+	;
+
+onMergeDirectInsert
+	: INSERT (LPAREN columnList RPAREN)? SELECT selectionList
+	;
+
+mergeUnmatched
+	: WHEN NOT_EXPR MATCHED (AND_EXPR expression)? mergeUnmatchedItem+
+	;
+
+mergeUnmatchedItem
+	: THEN mergeInsert
+	;
+
+mergeInsert
+	: INSERT (INTO classIdentifier)? (LPAREN columnList RPAREN)? SELECT selectionList (WHERE whereClause)?
+	;
 
 onSelectExpr
 	: (INSERT insertIntoExpr)? SELECT (AND_EXPR? DELETE)? DISTINCT? selectionList onExprFrom? (WHERE whereClause)? (GROUP BY groupByListExpr)? (HAVING havingClause)? (ORDER BY orderByListExpr)? (ROW_LIMIT_EXPR rowLimit)?
@@ -182,7 +298,7 @@ gopDetail
 	;
 
 gopConfig
-	: ATCHAR (EQUALS | COLON) LPAREN selectExpr RPAREN
+	: SELECT (EQUALS | COLON) LPAREN selectExpr RPAREN
 	| n=IDENT (EQUALS | COLON) (expression | jsonobject | jsonarray)
 	;
 
@@ -347,7 +463,7 @@ forExpr
 	;
 
 patternInclusionExpression
-	: annotationEnum* PATTERN LBRACK patternExpression RBRACK
+	: PATTERN annotationEnum* LBRACK patternExpression RBRACK
 	;
 
 databaseJoinExpression
@@ -540,6 +656,136 @@ evalAndExpression
 
 bitWiseExpression
 	: negatedExpression ((BAND | BOR | BXOR) negatedExpression)*
+	;
+
+negatedExpression
+	: evalEqualsExpression
+	| NOT_EXPR evalEqualsExpression
+	;
+
+evalEqualsExpression
+	: evalRelationalExpression ((eq=EQUALS | is=IS | isnot=IS NOT_EXPR | sqlne=SQL_NE | ne=NOT_EQUAL) (evalRelationalExpression | (a=ALL | a=SOME | a=ANY) (LPAREN expressionList? RPAREN | subSelectGroupExpression)))*
+	;
+
+evalRelationalExpression
+	: concatenationExpr (((r=GE | r=GT | r=LE | r=LT) (concatenationExpr | (g=ALL | g=SOME | g=ANY) (LPAREN expressionList? RPAREN | subSelectGroupExpression)))* | n=NOT_EXPR? (in=IN_SET (l=LPAREN | l=LBRACK) expression (col=COLON expression | (COMMA expression)*) (r=RPAREN | r=RBRACK) | inset=IN_SET inSubSelectQuery | between=BETWEEN betweenList | like=LIKE concatenationExpr (ESCAPE stringconstant)? | regex=REGEXP concatenationExpr))
+	;
+
+inSubSelectQuery
+	: subQueryExpr
+	;
+
+concatenationExpr
+	: additiveExpression (c=LOR additiveExpression (LOR additiveExpression)*)?
+	;
+
+additiveExpression
+	: multiplyExpression ((PLUS | MINUS) multiplyExpression)*
+	;
+
+multiplyExpression
+	: unaryExpression ((STAR | DIV | MOD) unaryExpression)*
+	;
+
+unaryExpression
+	: unaryMinus
+	| constant
+	| substitutionCanChain
+	| inner=LPAREN expression RPAREN chainedFunction?
+	| builtinFunc
+	| eventPropertyOrLibFunction
+	| arrayExpression
+	| rowSubSelectExpression
+	| existsSubSelectExpression
+	| NEWKW LCURLY newAssign (COMMA newAssign)* RCURLY
+	| NEWKW classIdentifier LPAREN (expression (COMMA expression)*)? RPAREN chainedFunction?
+	| b=IDENT LBRACK expression (COMMA expression)* RBRACK chainedFunction?
+	| jsonobject
+	;
+
+unaryMinus
+	: MINUS eventProperty
+	;
+
+substitutionCanChain
+	: substitution chainedFunction?
+	;
+
+chainedFunction
+	: d=DOT libFunctionNoClass (d=DOT libFunctionNoClass)*
+	;
+
+newAssign
+	: eventProperty (EQUALS expression)?
+	;
+
+rowSubSelectExpression
+	: subQueryExpr chainedFunction?
+	;
+
+subSelectGroupExpression
+	: subQueryExpr
+	;
+
+existsSubSelectExpression
+	: EXISTS subQueryExpr
+	;
+
+subQueryExpr
+	: LPAREN SELECT DISTINCT? selectionList FROM subSelectFilterExpr (WHERE whereClause)? (GROUP BY groupByListExpr)? (HAVING havingClause)? RPAREN
+	;
+
+subSelectFilterExpr
+	: eventFilterExpression viewExpressions? (AS identOrTicked | identOrTicked)? (ru=RETAINUNION | ri=RETAININTERSECTION)?
+	;
+
+arrayExpression
+	: LCURLY (expression (COMMA expression)*)? RCURLY chainedFunction?
+	;
+
+builtinFunc
+	: SUM LPAREN (ALL | DISTINCT)? expressionListWithNamed RPAREN # builtin_sum
+	| AVG LPAREN (ALL | DISTINCT)? expressionListWithNamed RPAREN # builtin_avg
+	| COUNT LPAREN (a=ALL | d=DISTINCT)? expressionListWithNamed RPAREN # builtin_cnt
+	| MEDIAN LPAREN (ALL | DISTINCT)? expressionListWithNamed RPAREN # builtin_median
+	| STDDEV LPAREN (ALL | DISTINCT)? expressionListWithNamed RPAREN # builtin_stddev
+	| AVEDEV LPAREN (ALL | DISTINCT)? expressionListWithNamed RPAREN # builtin_avedev
+	| firstLastWindowAggregation # builtin_firstlastwindow
+	| COALESCE LPAREN expression COMMA expression (COMMA expression)* RPAREN # builtin_coalesce
+	| PREVIOUS LPAREN expression (COMMA expression)? RPAREN chainedFunction? # builtin_prev
+	| PREVIOUSTAIL LPAREN expression (COMMA expression)? RPAREN chainedFunction? # builtin_prevtail
+	| PREVIOUSCOUNT LPAREN expression RPAREN # builtin_prevcount
+	| PREVIOUSWINDOW LPAREN expression RPAREN chainedFunction? # builtin_prevwindow
+	| PRIOR LPAREN expression COMMA eventProperty RPAREN # builtin_prior
+	| GROUPING LPAREN expression RPAREN # builtin_grouping
+	| GROUPING_ID LPAREN expressionList RPAREN # builtin_groupingid
+	| INSTANCEOF LPAREN expression COMMA classIdentifier (COMMA classIdentifier)* RPAREN # builtin_instanceof
+	| TYPEOF LPAREN expression RPAREN # builtin_typeof
+	| CAST LPAREN expression (COMMA | AS) classIdentifierWithDimensions (COMMA expressionNamedParameter)? RPAREN chainedFunction? # builtin_cast
+	| EXISTS LPAREN eventProperty RPAREN # builtin_exists
+	| CURRENT_TIMESTAMP (LPAREN RPAREN)? chainedFunction? # builtin_currts
+	| ISTREAM LPAREN RPAREN # builtin_istream
+	;
+
+firstLastWindowAggregation
+	: (q=FIRST | q=LAST | q=WINDOW) LPAREN expressionListWithNamed? RPAREN chainedFunction?
+	;
+
+eventPropertyOrLibFunction
+	: eventProperty
+	| libFunction
+	;
+
+libFunction
+	: libFunctionWithClass (DOT libFunctionNoClass)*
+	;
+
+libFunctionWithClass
+	: (classIdentifier DOT funcIdentInner | funcIdentTop) (l=LPAREN libFunctionArgs? RPAREN)?
+	;
+
+libFunctionNoClass
+	: funcIdentChained (l=LPAREN libFunctionArgs? RPAREN)?
 	;
 
 funcIdentTop
@@ -954,11 +1200,4 @@ jsonpair
 	: (stringconstant | keywordAllowedIdent) COLON jsonvalue
 	;
 
-annotationEnum : IDENT ;
-builtinFunc : IDENT ;
-expressionDecl : IDENT ;
-libFunction : IDENT ;
-libFunctionNoClass : IDENT ;
-negatedExpression : IDENT ;
-selectExpr : IDENT ;
-updateDetails : IDENT ;
+betweenList : IDENT ;

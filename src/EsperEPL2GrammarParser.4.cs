@@ -74,7 +74,7 @@ public partial class EsperEPL2GrammarParser : Parser {
 			case 122:
 			case 123:
 			case 124:
-			case NEW:
+			case NEWKW:
 			case 128:
 			case 134:
 			case 135:
@@ -128,7 +128,7 @@ public partial class EsperEPL2GrammarParser : Parser {
 			State = 2099;
 			ErrorHandler.Sync(this);
 			_la = TokenStream.LA(1);
-			while (_la==IS || ((((_la - 141)) & ~0x3f) == 0 && ((1L << (_la - 141)) & ((1L << (EQUALS - 141)) | (1L << (SQL_NE - 141)) | (1L << (NEQ - 141)))) != 0)) {
+			while (_la==IS || ((((_la - 141)) & ~0x3f) == 0 && ((1L << (_la - 141)) & ((1L << (EQUALS - 141)) | (1L << (SQL_NE - 141)) | (1L << (NOT_EQUAL - 141)))) != 0)) {
 				{
 				State = 2079;
 				ErrorHandler.Sync(this);
@@ -160,7 +160,7 @@ public partial class EsperEPL2GrammarParser : Parser {
 
 				case 5:
 					{
-					State = 2078; _localctx.ne = Match(NEQ);
+					State = 2078; _localctx.ne = Match(NOT_EQUAL);
 					}
 					break;
 				}
@@ -224,7 +224,7 @@ public partial class EsperEPL2GrammarParser : Parser {
 				case 122:
 				case 123:
 				case 124:
-				case NEW:
+				case NEWKW:
 				case 128:
 				case 134:
 				case 135:
@@ -421,7 +421,7 @@ public partial class EsperEPL2GrammarParser : Parser {
 					case 122:
 					case 123:
 					case 124:
-					case NEW:
+					case NEWKW:
 					case 128:
 					case 134:
 					case 135:
@@ -519,7 +519,7 @@ public partial class EsperEPL2GrammarParser : Parser {
 				switch ( Interpreter.AdaptivePredict(TokenStream,284,Context) ) {
 				case 1:
 					{
-					State = 2133; _localctx.@in = Match(IN);
+					State = 2133; _localctx.@in = Match(IN_SET);
 					State = 2136;
 					ErrorHandler.Sync(this);
 					switch (TokenStream.LA(1)) {
@@ -590,7 +590,7 @@ public partial class EsperEPL2GrammarParser : Parser {
 
 				case 2:
 					{
-					State = 2154; _localctx.inset = Match(IN);
+					State = 2154; _localctx.inset = Match(IN_SET);
 					State = 2155; inSubSelectQuery();
 					}
 					break;
@@ -884,7 +884,7 @@ public partial class EsperEPL2GrammarParser : Parser {
 			case 10:
 				EnterOuterAlt(_localctx, 10);
 				{
-				State = 2214; Match(NEW);
+				State = 2214; Match(NEWKW);
 				State = 2215; Match(LCURLY);
 				State = 2216; newAssign();
 				State = 2221;
@@ -908,7 +908,7 @@ public partial class EsperEPL2GrammarParser : Parser {
 			case 11:
 				EnterOuterAlt(_localctx, 11);
 				{
-				State = 2226; Match(NEW);
+				State = 2226; Match(NEWKW);
 				State = 2227; classIdentifier();
 				State = 2228; Match(LPAREN);
 				State = 2237;

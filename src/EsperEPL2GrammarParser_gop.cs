@@ -130,8 +130,8 @@ public partial class EsperEPL2GrammarParser : Parser {
 			State = 1251;
 			ErrorHandler.Sync(this);
 			switch (TokenStream.LA(1)) {
-			case CLASS_IDENT:
-			case EVERY_EXPR:
+			case EVENTS:
+			case TICKED_STRING_LITERAL:
 			case IDENT:
 				{
 				State = 1249; gopOutTypeItem();
@@ -235,10 +235,10 @@ public partial class EsperEPL2GrammarParser : Parser {
 			State = 1278;
 			ErrorHandler.Sync(this);
 			switch (TokenStream.LA(1)) {
-			case ATCHAR:
+			case SELECT:
 				EnterOuterAlt(_localctx, 1);
 				{
-				State = 1265; Match(ATCHAR);
+				State = 1265; Match(SELECT);
 				State = 1266;
 				_la = TokenStream.LA(1);
 				if ( !(_la==141 || _la==150) ) {
@@ -368,7 +368,7 @@ public partial class EsperEPL2GrammarParser : Parser {
 			ErrorHandler.Sync(this);
 			switch (TokenStream.LA(1)) {
 			case 19:
-			case GROUPBY:
+			case GROUP:
 			case PARTITION:
 			case 127:
 			case INITIATED:
@@ -464,17 +464,17 @@ public partial class EsperEPL2GrammarParser : Parser {
 				State = 1315;
 				ErrorHandler.Sync(this);
 				switch (TokenStream.LA(1)) {
-				case BY:
+				case ATCHAR:
 					{
-					State = 1312; Match(BY);
+					State = 1312; Match(ATCHAR);
 					State = 1313; _localctx.i = Match(IDENT);
 					}
 					break;
-				case CLASS_IDENT:
-				case FOLLOWED_BY:
+				case EVENTS:
+				case PATTERN:
 				case 119:
 				case LPAREN:
-				case EVERY_EXPR:
+				case TICKED_STRING_LITERAL:
 				case IDENT:
 					{
 					State = 1314; _localctx.r1 = createContextRangePoint();
@@ -520,11 +520,11 @@ public partial class EsperEPL2GrammarParser : Parser {
 				State = 1331;
 				ErrorHandler.Sync(this);
 				_la = TokenStream.LA(1);
-				if (_la==BY) {
+				if (_la==ATCHAR) {
 					{
-					State = 1328; Match(BY);
+					State = 1328; Match(ATCHAR);
 					State = 1329; _localctx.i = Match(IDENT);
-					State = 1330; Match(ON);
+					State = 1330; Match(AND_EXPR);
 					}
 				}
 
@@ -600,7 +600,7 @@ public partial class EsperEPL2GrammarParser : Parser {
 
 				}
 				break;
-			case GROUPBY:
+			case GROUP:
 				EnterOuterAlt(_localctx, 4);
 				{
 				State = 1359; createContextGroupItem();
@@ -720,24 +720,24 @@ public partial class EsperEPL2GrammarParser : Parser {
 			State = 1405;
 			ErrorHandler.Sync(this);
 			switch (TokenStream.LA(1)) {
-			case CLASS_IDENT:
-			case EVERY_EXPR:
+			case EVENTS:
+			case TICKED_STRING_LITERAL:
 			case IDENT:
 				EnterOuterAlt(_localctx, 1);
 				{
 				State = 1396; createContextFilter();
 				}
 				break;
-			case FOLLOWED_BY:
+			case PATTERN:
 				EnterOuterAlt(_localctx, 2);
 				{
 				State = 1397; patternInclusionExpression();
 				State = 1400;
 				ErrorHandler.Sync(this);
 				_la = TokenStream.LA(1);
-				if (_la==BY) {
+				if (_la==ATCHAR) {
 					{
-					State = 1398; Match(BY);
+					State = 1398; Match(ATCHAR);
 					State = 1399; _localctx.i = Match(IDENT);
 					}
 				}
