@@ -28,22 +28,22 @@ namespace com.obnefen.esper.grammar.@internal.generated
 					State = 2504;
 					ErrorHandler.Sync(this);
 					switch (TokenStream.LA( 1 )) {
-					case T__14:
+					case SUM:
 						_localctx = new Builtin_sumContext(_localctx);
 						EnterOuterAlt(_localctx, 1);
 						{
 						State = 2341;
-						Match(T__14);
+						Match(SUM);
 						State = 2342;
-						Match(T__143);
+						Match(LPAREN);
 						State = 2344;
 						ErrorHandler.Sync(this);
 						_la = TokenStream.LA(1);
-						if (_la==T__41 || _la==T__42) {
+						if (_la==DISTINCT || _la==ALL) {
 							{
 							State = 2343;
 							_la = TokenStream.LA(1);
-							if ( !(_la==T__41 || _la==T__42) ) {
+							if ( !(_la==DISTINCT || _la==ALL) ) {
 							ErrorHandler.RecoverInline(this);
 							}
 							else {
@@ -56,25 +56,25 @@ namespace com.obnefen.esper.grammar.@internal.generated
 						State = 2346;
 						expressionListWithNamed();
 						State = 2347;
-						Match(T__144);
+						Match(RPAREN);
 						}
 						break;
-					case T__15:
+					case AVG:
 						_localctx = new Builtin_avgContext(_localctx);
 						EnterOuterAlt(_localctx, 2);
 						{
 						State = 2349;
-						Match(T__15);
+						Match(AVG);
 						State = 2350;
-						Match(T__143);
+						Match(LPAREN);
 						State = 2352;
 						ErrorHandler.Sync(this);
 						_la = TokenStream.LA(1);
-						if (_la==T__41 || _la==T__42) {
+						if (_la==DISTINCT || _la==ALL) {
 							{
 							State = 2351;
 							_la = TokenStream.LA(1);
-							if ( !(_la==T__41 || _la==T__42) ) {
+							if ( !(_la==DISTINCT || _la==ALL) ) {
 							ErrorHandler.RecoverInline(this);
 							}
 							else {
@@ -87,55 +87,55 @@ namespace com.obnefen.esper.grammar.@internal.generated
 						State = 2354;
 						expressionListWithNamed();
 						State = 2355;
-						Match(T__144);
+						Match(RPAREN);
 						}
 						break;
-					case T__22:
+					case COUNT:
 						_localctx = new Builtin_cntContext(_localctx);
 						EnterOuterAlt(_localctx, 3);
 						{
 						State = 2357;
-						Match(T__22);
+						Match(COUNT);
 						State = 2358;
-						Match(T__143);
+						Match(LPAREN);
 						State = 2361;
 						ErrorHandler.Sync(this);
 						switch (TokenStream.LA(1)) {
-						case T__42:
+						case ALL:
 							{
 							State = 2359;
-							((Builtin_cntContext)_localctx).a = Match(T__42);
+							((Builtin_cntContext)_localctx).a = Match(ALL);
 							}
 							break;
-						case T__41:
+						case DISTINCT:
 							{
 							State = 2360;
-							((Builtin_cntContext)_localctx).d = Match(T__41);
+							((Builtin_cntContext)_localctx).d = Match(DISTINCT);
 							}
 							break;
 						}
 						State = 2363;
 						expressionListWithNamed();
 						State = 2364;
-						Match(T__144);
+						Match(RPAREN);
 						}
 						break;
-					case T__19:
+					case MEDIAN:
 						_localctx = new Builtin_medianContext(_localctx);
 						EnterOuterAlt(_localctx, 4);
 						{
 						State = 2366;
-						Match(T__19);
+						Match(MEDIAN);
 						State = 2367;
-						Match(T__143);
+						Match(LPAREN);
 						State = 2369;
 						ErrorHandler.Sync(this);
 						_la = TokenStream.LA(1);
-						if (_la==T__41 || _la==T__42) {
+						if (_la==DISTINCT || _la==ALL) {
 							{
 							State = 2368;
 							_la = TokenStream.LA(1);
-							if ( !(_la==T__41 || _la==T__42) ) {
+							if ( !(_la==DISTINCT || _la==ALL) ) {
 							ErrorHandler.RecoverInline(this);
 							}
 							else {
@@ -148,25 +148,25 @@ namespace com.obnefen.esper.grammar.@internal.generated
 						State = 2371;
 						expressionListWithNamed();
 						State = 2372;
-						Match(T__144);
+						Match(RPAREN);
 						}
 						break;
-					case T__20:
+					case STDDEV:
 						_localctx = new Builtin_stddevContext(_localctx);
 						EnterOuterAlt(_localctx, 5);
 						{
 						State = 2374;
-						Match(T__20);
+						Match(STDDEV);
 						State = 2375;
-						Match(T__143);
+						Match(LPAREN);
 						State = 2377;
 						ErrorHandler.Sync(this);
 						_la = TokenStream.LA(1);
-						if (_la==T__41 || _la==T__42) {
+						if (_la==DISTINCT || _la==ALL) {
 							{
 							State = 2376;
 							_la = TokenStream.LA(1);
-							if ( !(_la==T__41 || _la==T__42) ) {
+							if ( !(_la==DISTINCT || _la==ALL) ) {
 							ErrorHandler.RecoverInline(this);
 							}
 							else {
@@ -179,25 +179,25 @@ namespace com.obnefen.esper.grammar.@internal.generated
 						State = 2379;
 						expressionListWithNamed();
 						State = 2380;
-						Match(T__144);
+						Match(RPAREN);
 						}
 						break;
-					case T__21:
+					case AVEDEV:
 						_localctx = new Builtin_avedevContext(_localctx);
 						EnterOuterAlt(_localctx, 6);
 						{
 						State = 2382;
-						Match(T__21);
+						Match(AVEDEV);
 						State = 2383;
-						Match(T__143);
+						Match(LPAREN);
 						State = 2385;
 						ErrorHandler.Sync(this);
 						_la = TokenStream.LA(1);
-						if (_la==T__41 || _la==T__42) {
+						if (_la==DISTINCT || _la==ALL) {
 							{
 							State = 2384;
 							_la = TokenStream.LA(1);
-							if ( !(_la==T__41 || _la==T__42) ) {
+							if ( !(_la==DISTINCT || _la==ALL) ) {
 							ErrorHandler.RecoverInline(this);
 							}
 							else {
@@ -210,12 +210,12 @@ namespace com.obnefen.esper.grammar.@internal.generated
 						State = 2387;
 						expressionListWithNamed();
 						State = 2388;
-						Match(T__144);
+						Match(RPAREN);
 						}
 						break;
-					case T__1:
-					case T__47:
-					case T__48:
+					case WINDOW:
+					case FIRST:
+					case LAST:
 						_localctx = new Builtin_firstlastwindowContext(_localctx);
 						EnterOuterAlt(_localctx, 7);
 						{
@@ -223,28 +223,28 @@ namespace com.obnefen.esper.grammar.@internal.generated
 						firstLastWindowAggregation();
 						}
 						break;
-					case T__18:
+					case COALESCE:
 						_localctx = new Builtin_coalesceContext(_localctx);
 						EnterOuterAlt(_localctx, 8);
 						{
 						State = 2391;
-						Match(T__18);
+						Match(COALESCE);
 						State = 2392;
-						Match(T__143);
+						Match(LPAREN);
 						State = 2393;
 						expression();
 						State = 2394;
-						Match(T__150);
+						Match(COMMA);
 						State = 2395;
 						expression();
 						State = 2400;
 						ErrorHandler.Sync(this);
 						_la = TokenStream.LA(1);
-						while (_la==T__150) {
+						while (_la==COMMA) {
 							{
 							{
 							State = 2396;
-							Match(T__150);
+							Match(COMMA);
 							State = 2397;
 							expression();
 							}
@@ -254,33 +254,33 @@ namespace com.obnefen.esper.grammar.@internal.generated
 							_la = TokenStream.LA(1);
 						}
 						State = 2403;
-						Match(T__144);
+						Match(RPAREN);
 						}
 						break;
-					case T__65:
+					case PREVIOUS:
 						_localctx = new Builtin_prevContext(_localctx);
 						EnterOuterAlt(_localctx, 9);
 						{
 						State = 2405;
-						Match(T__65);
+						Match(PREVIOUS);
 						State = 2406;
-						Match(T__143);
+						Match(LPAREN);
 						State = 2407;
 						expression();
 						State = 2410;
 						ErrorHandler.Sync(this);
 						_la = TokenStream.LA(1);
-						if (_la==T__150) {
+						if (_la==COMMA) {
 							{
 							State = 2408;
-							Match(T__150);
+							Match(COMMA);
 							State = 2409;
 							expression();
 							}
 						}
 
 						State = 2412;
-						Match(T__144);
+						Match(RPAREN);
 						State = 2414;
 						ErrorHandler.Sync(this);
 						_la = TokenStream.LA(1);
@@ -293,30 +293,30 @@ namespace com.obnefen.esper.grammar.@internal.generated
 
 						}
 						break;
-					case T__66:
+					case PREVIOUSTAIL:
 						_localctx = new Builtin_prevtailContext(_localctx);
 						EnterOuterAlt(_localctx, 10);
 						{
 						State = 2416;
-						Match(T__66);
+						Match(PREVIOUSTAIL);
 						State = 2417;
-						Match(T__143);
+						Match(LPAREN);
 						State = 2418;
 						expression();
 						State = 2421;
 						ErrorHandler.Sync(this);
 						_la = TokenStream.LA(1);
-						if (_la==T__150) {
+						if (_la==COMMA) {
 							{
 							State = 2419;
-							Match(T__150);
+							Match(COMMA);
 							State = 2420;
 							expression();
 							}
 						}
 
 						State = 2423;
-						Match(T__144);
+						Match(RPAREN);
 						State = 2425;
 						ErrorHandler.Sync(this);
 						_la = TokenStream.LA(1);
@@ -329,32 +329,32 @@ namespace com.obnefen.esper.grammar.@internal.generated
 
 						}
 						break;
-					case T__67:
+					case PREVIOUSCOUNT:
 						_localctx = new Builtin_prevcountContext(_localctx);
 						EnterOuterAlt(_localctx, 11);
 						{
 						State = 2427;
-						Match(T__67);
+						Match(PREVIOUSCOUNT);
 						State = 2428;
-						Match(T__143);
+						Match(LPAREN);
 						State = 2429;
 						expression();
 						State = 2430;
-						Match(T__144);
+						Match(RPAREN);
 						}
 						break;
-					case T__68:
+					case PREVIOUSWINDOW:
 						_localctx = new Builtin_prevwindowContext(_localctx);
 						EnterOuterAlt(_localctx, 12);
 						{
 						State = 2432;
-						Match(T__68);
+						Match(PREVIOUSWINDOW);
 						State = 2433;
-						Match(T__143);
+						Match(LPAREN);
 						State = 2434;
 						expression();
 						State = 2435;
-						Match(T__144);
+						Match(RPAREN);
 						State = 2437;
 						ErrorHandler.Sync(this);
 						_la = TokenStream.LA(1);
@@ -367,74 +367,74 @@ namespace com.obnefen.esper.grammar.@internal.generated
 
 						}
 						break;
-					case T__69:
+					case PRIOR:
 						_localctx = new Builtin_priorContext(_localctx);
 						EnterOuterAlt(_localctx, 13);
 						{
 						State = 2439;
-						Match(T__69);
+						Match(PRIOR);
 						State = 2440;
-						Match(T__143);
+						Match(LPAREN);
 						State = 2441;
 						expression();
 						State = 2442;
-						Match(T__150);
+						Match(COMMA);
 						State = 2443;
 						eventProperty();
 						State = 2444;
-						Match(T__144);
+						Match(RPAREN);
 						}
 						break;
-					case T__133:
+					case GROUPING:
 						_localctx = new Builtin_groupingContext(_localctx);
 						EnterOuterAlt(_localctx, 14);
 						{
 						State = 2446;
-						Match(T__133);
+						Match(GROUPING);
 						State = 2447;
-						Match(T__143);
+						Match(LPAREN);
 						State = 2448;
 						expression();
 						State = 2449;
-						Match(T__144);
+						Match(RPAREN);
 						}
 						break;
-					case T__134:
+					case GROUPING_ID:
 						_localctx = new Builtin_groupingidContext(_localctx);
 						EnterOuterAlt(_localctx, 15);
 						{
 						State = 2451;
-						Match(T__134);
+						Match(GROUPING_ID);
 						State = 2452;
-						Match(T__143);
+						Match(LPAREN);
 						State = 2453;
 						expressionList();
 						State = 2454;
-						Match(T__144);
+						Match(RPAREN);
 						}
 						break;
-					case T__73:
+					case INSTANCEOF:
 						_localctx = new Builtin_instanceofContext(_localctx);
 						EnterOuterAlt(_localctx, 16);
 						{
 						State = 2456;
-						Match(T__73);
+						Match(INSTANCEOF);
 						State = 2457;
-						Match(T__143);
+						Match(LPAREN);
 						State = 2458;
 						expression();
 						State = 2459;
-						Match(T__150);
+						Match(COMMA);
 						State = 2460;
 						classIdentifier();
 						State = 2465;
 						ErrorHandler.Sync(this);
 						_la = TokenStream.LA(1);
-						while (_la==T__150) {
+						while (_la==COMMA) {
 							{
 							{
 							State = 2461;
-							Match(T__150);
+							Match(COMMA);
 							State = 2462;
 							classIdentifier();
 							}
@@ -444,36 +444,36 @@ namespace com.obnefen.esper.grammar.@internal.generated
 							_la = TokenStream.LA(1);
 						}
 						State = 2468;
-						Match(T__144);
+						Match(RPAREN);
 						}
 						break;
-					case T__74:
+					case TYPEOF:
 						_localctx = new Builtin_typeofContext(_localctx);
 						EnterOuterAlt(_localctx, 17);
 						{
 						State = 2470;
-						Match(T__74);
+						Match(TYPEOF);
 						State = 2471;
-						Match(T__143);
+						Match(LPAREN);
 						State = 2472;
 						expression();
 						State = 2473;
-						Match(T__144);
+						Match(RPAREN);
 						}
 						break;
-					case T__75:
+					case CAST:
 						_localctx = new Builtin_castContext(_localctx);
 						EnterOuterAlt(_localctx, 18);
 						{
 						State = 2475;
-						Match(T__75);
+						Match(CAST);
 						State = 2476;
-						Match(T__143);
+						Match(LPAREN);
 						State = 2477;
 						expression();
 						State = 2478;
 						_la = TokenStream.LA(1);
-						if ( !(_la==T__13 || _la==T__150) ) {
+						if ( !(_la==AS || _la==COMMA) ) {
 						ErrorHandler.RecoverInline(this);
 						}
 						else {
@@ -485,17 +485,17 @@ namespace com.obnefen.esper.grammar.@internal.generated
 						State = 2482;
 						ErrorHandler.Sync(this);
 						_la = TokenStream.LA(1);
-						if (_la==T__150) {
+						if (_la==COMMA) {
 							{
 							State = 2480;
-							Match(T__150);
+							Match(COMMA);
 							State = 2481;
 							expressionNamedParameter();
 							}
 						}
 
 						State = 2484;
-						Match(T__144);
+						Match(RPAREN);
 						State = 2486;
 						ErrorHandler.Sync(this);
 						_la = TokenStream.LA(1);
@@ -508,35 +508,35 @@ namespace com.obnefen.esper.grammar.@internal.generated
 
 						}
 						break;
-					case T__70:
+					case EXISTS:
 						_localctx = new Builtin_existsContext(_localctx);
 						EnterOuterAlt(_localctx, 19);
 						{
 						State = 2488;
-						Match(T__70);
+						Match(EXISTS);
 						State = 2489;
-						Match(T__143);
+						Match(LPAREN);
 						State = 2490;
 						eventProperty();
 						State = 2491;
-						Match(T__144);
+						Match(RPAREN);
 						}
 						break;
-					case T__76:
+					case CURRENT_TIMESTAMP:
 						_localctx = new Builtin_currtsContext(_localctx);
 						EnterOuterAlt(_localctx, 20);
 						{
 						State = 2493;
-						Match(T__76);
+						Match(CURRENT_TIMESTAMP);
 						State = 2496;
 						ErrorHandler.Sync(this);
 						switch ( Interpreter.AdaptivePredict(TokenStream,327,Context) ) {
 						case 1:
 							{
 							State = 2494;
-							Match(T__143);
+							Match(LPAREN);
 							State = 2495;
-							Match(T__144);
+							Match(RPAREN);
 							}
 							break;
 						}
@@ -552,16 +552,16 @@ namespace com.obnefen.esper.grammar.@internal.generated
 
 						}
 						break;
-					case T__56:
+					case ISTREAM:
 						_localctx = new Builtin_istreamContext(_localctx);
 						EnterOuterAlt(_localctx, 21);
 						{
 						State = 2501;
-						Match(T__56);
+						Match(ISTREAM);
 						State = 2502;
-						Match(T__143);
+						Match(LPAREN);
 						State = 2503;
-						Match(T__144);
+						Match(RPAREN);
 						}
 						break;
 					default:
@@ -590,33 +590,33 @@ namespace com.obnefen.esper.grammar.@internal.generated
 					State = 2509;
 					ErrorHandler.Sync(this);
 					switch ( TokenStream.LA(1) ) {
-					case T__47:
+					case FIRST:
 						{
 						State = 2506;
-						_localctx.q = Match(T__47);
+						_localctx.q = Match(FIRST);
 						}
 						break;
-					case T__48:
+					case LAST:
 						{
 						State = 2507;
-						_localctx.q = Match(T__48);
+						_localctx.q = Match(LAST);
 						}
 						break;
-					case T__1:
+					case WINDOW:
 						{
 						State = 2508;
-						_localctx.q = Match(T__1);
+						_localctx.q = Match(WINDOW);
 						}
 						break;
 					default:
 						throw new NoViableAltException(this);
 					}
 					State = 2511;
-					Match(T__143);
+					Match(LPAREN);
 					State = 2513;
 					ErrorHandler.Sync(this);
 					_la = TokenStream.LA(1);
-					if (((((_la - 2)) & ~0x3f) == 0 && ((1L << (_la - 2)) & ((1L << (T__1 - 2)) | (1L << (T__6 - 2)) | (1L << (T__9 - 2)) | (1L << (T__10 - 2)) | (1L << (T__14 - 2)) | (1L << (T__15 - 2)) | (1L << (T__16 - 2)) | (1L << (T__17 - 2)) | (1L << (T__18 - 2)) | (1L << (T__19 - 2)) | (1L << (T__20 - 2)) | (1L << (T__21 - 2)) | (1L << (T__22 - 2)) | (1L << (T__24 - 2)) | (1L << (T__30 - 2)) | (1L << (T__32 - 2)) | (1L << (T__33 - 2)) | (1L << (T__34 - 2)) | (1L << (T__35 - 2)) | (1L << (T__46 - 2)) | (1L << (T__47 - 2)) | (1L << (T__48 - 2)) | (1L << (T__56 - 2)) | (1L << (T__58 - 2)) | (1L << (T__59 - 2)) | (1L << (T__60 - 2)) | (1L << (T__61 - 2)) | (1L << (T__62 - 2)) | (1L << (T__63 - 2)) | (1L << (T__64 - 2)))) != 0) || ((((_la - 66)) & ~0x3f) == 0 && ((1L << (_la - 66)) & ((1L << (T__65 - 66)) | (1L << (T__66 - 66)) | (1L << (T__67 - 66)) | (1L << (T__68 - 66)) | (1L << (T__69 - 66)) | (1L << (T__70 - 66)) | (1L << (T__71 - 66)) | (1L << (T__72 - 66)) | (1L << (T__73 - 66)) | (1L << (T__74 - 66)) | (1L << (T__75 - 66)) | (1L << (T__76 - 66)) | (1L << (T__78 - 66)) | (1L << (T__80 - 66)) | (1L << (T__81 - 66)) | (1L << (T__82 - 66)) | (1L << (T__83 - 66)) | (1L << (T__84 - 66)) | (1L << (T__106 - 66)) | (1L << (T__107 - 66)) | (1L << (T__108 - 66)) | (1L << (T__115 - 66)) | (1L << (T__116 - 66)) | (1L << (T__117 - 66)) | (1L << (T__119 - 66)) | (1L << (T__120 - 66)) | (1L << (T__121 - 66)) | (1L << (T__122 - 66)) | (1L << (T__123 - 66)) | (1L << (T__125 - 66)) | (1L << (T__127 - 66)))) != 0) || ((((_la - 134)) & ~0x3f) == 0 && ((1L << (_la - 134)) & ((1L << (T__133 - 134)) | (1L << (T__134 - 134)) | (1L << (T__142 - 134)) | (1L << (T__143 - 134)) | (1L << (T__145 - 134)) | (1L << (T__147 - 134)) | (1L << (IDENT - 134)) | (1L << (MINUS - 134)) | (1L << (PLUS - 134)) | (1L << (QUESTION - 134)) | (1L << (IntegerLiteral - 134)) | (1L << (FloatingPointLiteral - 134)) | (1L << (StringLiteral - 134)) | (1L << (QuotedStringLiteral - 134)) | (1L << (AT - 134)))) != 0)) {
+					if (((((_la - 2)) & ~0x3f) == 0 && ((1L << (_la - 2)) & ((1L << (WINDOW - 2)) | (1L << (ESCAPE - 2)) | (1L << (NOT_EXPR - 2)) | (1L << (AT - 2)) | (1L << (SUM - 2)) | (1L << (AVG - 2)) | (1L << (DEFINE - 2)) | (1L << (EVERY_EXPR - 2)) | (1L << (COALESCE - 2)) | (1L << (MEDIAN - 2)) | (1L << (STDDEV - 2)) | (1L << (AVEDEV - 2)) | (1L << (COUNT - 2)) | (1L << (CASE - 2)) | (1L << (OUTER - 2)) | (1L << (JOIN - 2)) | (1L << (LEFT - 2)) | (1L << (RIGHT - 2)) | (1L << (FULL - 2)) | (1L << (EVENTS - 2)) | (1L << (FIRST - 2)) | (1L << (LAST - 2)) | (1L << (ISTREAM - 2)) | (1L << (SCHEMA - 2)) | (1L << (INDEX - 2)) | (1L << (LW - 2)) | (1L << (MATCHED - 2)) | (1L << (MATCHES - 2)) | (1L << (MAX - 2)) | (1L << (MERGE - 2)))) != 0) || ((((_la - 66)) & ~0x3f) == 0 && ((1L << (_la - 66)) & ((1L << (PREVIOUS - 66)) | (1L << (PREVIOUSTAIL - 66)) | (1L << (PREVIOUSCOUNT - 66)) | (1L << (PREVIOUSWINDOW - 66)) | (1L << (PRIOR - 66)) | (1L << (EXISTS - 66)) | (1L << (METADATASQL - 66)) | (1L << (MIN - 66)) | (1L << (INSTANCEOF - 66)) | (1L << (TYPEOF - 66)) | (1L << (CAST - 66)) | (1L << (CURRENT_TIMESTAMP - 66)) | (1L << (PATTERN - 66)) | (1L << (RETAININTERSECTION - 66)) | (1L << (TABLE - 66)) | (1L << (RETAINUNION - 66)) | (1L << (SNAPSHOT - 66)) | (1L << (SQL - 66)) | (1L << (BOOLEAN_TRUE - 66)) | (1L << (BOOLEAN_FALSE - 66)) | (1L << (VALUE_NULL - 66)) | (1L << (UNIDIRECTIONAL - 66)) | (1L << (PARTITION - 66)) | (1L << (UNTIL - 66)) | (1L << (FOR - 66)) | (1L << (USING - 66)) | (1L << (VARIABLE - 66)) | (1L << (WEEKDAY - 66)) | (1L << (WHILE - 66)) | (1L << (NEWKW - 66)) | (1L << (CONTEXT - 66)))) != 0) || ((((_la - 134)) & ~0x3f) == 0 && ((1L << (_la - 134)) & ((1L << (GROUPING - 134)) | (1L << (GROUPING_ID - 134)) | (1L << (QUESTION - 134)) | (1L << (LPAREN - 134)) | (1L << (LBRACK - 134)) | (1L << (LCURLY - 134)) | (1L << (PLUS - 134)) | (1L << (MINUS - 134)) | (1L << (STAR - 134)) | (1L << (TICKED_STRING_LITERAL - 134)) | (1L << (IntegerLiteral - 134)) | (1L << (FloatingPointLiteral - 134)) | (1L << (IDENT - 134)) | (1L << (STRING_LITERAL - 134)) | (1L << (QUOTED_STRING_LITERAL - 134)))) != 0)) {
 						{
 						State = 2512;
 						expressionListWithNamed();
@@ -624,7 +624,7 @@ namespace com.obnefen.esper.grammar.@internal.generated
 					}
 
 					State = 2515;
-					Match(T__144);
+					Match(RPAREN);
 					State = 2517;
 					ErrorHandler.Sync(this);
 					_la = TokenStream.LA(1);
@@ -756,11 +756,11 @@ namespace com.obnefen.esper.grammar.@internal.generated
 					case 1:
 						{
 						State = 2538;
-						_localctx.l = Match(T__143);
+						_localctx.l = Match(LPAREN);
 						State = 2540;
 						ErrorHandler.Sync(this);
 						_la = TokenStream.LA(1);
-						if (((((_la - 2)) & ~0x3f) == 0 && ((1L << (_la - 2)) & ((1L << (T__1 - 2)) | (1L << (T__6 - 2)) | (1L << (T__9 - 2)) | (1L << (T__10 - 2)) | (1L << (T__14 - 2)) | (1L << (T__15 - 2)) | (1L << (T__16 - 2)) | (1L << (T__17 - 2)) | (1L << (T__18 - 2)) | (1L << (T__19 - 2)) | (1L << (T__20 - 2)) | (1L << (T__21 - 2)) | (1L << (T__22 - 2)) | (1L << (T__24 - 2)) | (1L << (T__30 - 2)) | (1L << (T__32 - 2)) | (1L << (T__33 - 2)) | (1L << (T__34 - 2)) | (1L << (T__35 - 2)) | (1L << (T__41 - 2)) | (1L << (T__42 - 2)) | (1L << (T__46 - 2)) | (1L << (T__47 - 2)) | (1L << (T__48 - 2)) | (1L << (T__56 - 2)) | (1L << (T__58 - 2)) | (1L << (T__59 - 2)) | (1L << (T__60 - 2)) | (1L << (T__61 - 2)) | (1L << (T__62 - 2)) | (1L << (T__63 - 2)) | (1L << (T__64 - 2)))) != 0) || ((((_la - 66)) & ~0x3f) == 0 && ((1L << (_la - 66)) & ((1L << (T__65 - 66)) | (1L << (T__66 - 66)) | (1L << (T__67 - 66)) | (1L << (T__68 - 66)) | (1L << (T__69 - 66)) | (1L << (T__70 - 66)) | (1L << (T__71 - 66)) | (1L << (T__72 - 66)) | (1L << (T__73 - 66)) | (1L << (T__74 - 66)) | (1L << (T__75 - 66)) | (1L << (T__76 - 66)) | (1L << (T__78 - 66)) | (1L << (T__80 - 66)) | (1L << (T__81 - 66)) | (1L << (T__82 - 66)) | (1L << (T__83 - 66)) | (1L << (T__84 - 66)) | (1L << (T__106 - 66)) | (1L << (T__107 - 66)) | (1L << (T__108 - 66)) | (1L << (T__115 - 66)) | (1L << (T__116 - 66)) | (1L << (T__117 - 66)) | (1L << (T__119 - 66)) | (1L << (T__120 - 66)) | (1L << (T__121 - 66)) | (1L << (T__122 - 66)) | (1L << (T__123 - 66)) | (1L << (T__125 - 66)) | (1L << (T__127 - 66)))) != 0) || ((((_la - 134)) & ~0x3f) == 0 && ((1L << (_la - 134)) & ((1L << (T__133 - 134)) | (1L << (T__134 - 134)) | (1L << (T__142 - 134)) | (1L << (T__143 - 134)) | (1L << (T__145 - 134)) | (1L << (T__147 - 134)) | (1L << (IDENT - 134)) | (1L << (MINUS - 134)) | (1L << (PLUS - 134)) | (1L << (QUESTION - 134)) | (1L << (IntegerLiteral - 134)) | (1L << (FloatingPointLiteral - 134)) | (1L << (StringLiteral - 134)) | (1L << (QuotedStringLiteral - 134)) | (1L << (AT - 134)))) != 0)) {
+						if (((((_la - 2)) & ~0x3f) == 0 && ((1L << (_la - 2)) & ((1L << (WINDOW - 2)) | (1L << (ESCAPE - 2)) | (1L << (NOT_EXPR - 2)) | (1L << (AT - 2)) | (1L << (SUM - 2)) | (1L << (AVG - 2)) | (1L << (DEFINE - 2)) | (1L << (EVERY_EXPR - 2)) | (1L << (COALESCE - 2)) | (1L << (MEDIAN - 2)) | (1L << (STDDEV - 2)) | (1L << (AVEDEV - 2)) | (1L << (COUNT - 2)) | (1L << (CASE - 2)) | (1L << (OUTER - 2)) | (1L << (JOIN - 2)) | (1L << (LEFT - 2)) | (1L << (RIGHT - 2)) | (1L << (FULL - 2)) | (1L << (DISTINCT - 2)) | (1L << (ALL - 2)) | (1L << (EVENTS - 2)) | (1L << (FIRST - 2)) | (1L << (LAST - 2)) | (1L << (ISTREAM - 2)) | (1L << (SCHEMA - 2)) | (1L << (INDEX - 2)) | (1L << (LW - 2)) | (1L << (MATCHED - 2)) | (1L << (MATCHES - 2)) | (1L << (MAX - 2)) | (1L << (MERGE - 2)))) != 0) || ((((_la - 66)) & ~0x3f) == 0 && ((1L << (_la - 66)) & ((1L << (PREVIOUS - 66)) | (1L << (PREVIOUSTAIL - 66)) | (1L << (PREVIOUSCOUNT - 66)) | (1L << (PREVIOUSWINDOW - 66)) | (1L << (PRIOR - 66)) | (1L << (EXISTS - 66)) | (1L << (METADATASQL - 66)) | (1L << (MIN - 66)) | (1L << (INSTANCEOF - 66)) | (1L << (TYPEOF - 66)) | (1L << (CAST - 66)) | (1L << (CURRENT_TIMESTAMP - 66)) | (1L << (PATTERN - 66)) | (1L << (RETAININTERSECTION - 66)) | (1L << (TABLE - 66)) | (1L << (RETAINUNION - 66)) | (1L << (SNAPSHOT - 66)) | (1L << (SQL - 66)) | (1L << (BOOLEAN_TRUE - 66)) | (1L << (BOOLEAN_FALSE - 66)) | (1L << (VALUE_NULL - 66)) | (1L << (UNIDIRECTIONAL - 66)) | (1L << (PARTITION - 66)) | (1L << (UNTIL - 66)) | (1L << (FOR - 66)) | (1L << (USING - 66)) | (1L << (VARIABLE - 66)) | (1L << (WEEKDAY - 66)) | (1L << (WHILE - 66)) | (1L << (NEWKW - 66)) | (1L << (CONTEXT - 66)))) != 0) || ((((_la - 134)) & ~0x3f) == 0 && ((1L << (_la - 134)) & ((1L << (GROUPING - 134)) | (1L << (GROUPING_ID - 134)) | (1L << (QUESTION - 134)) | (1L << (LPAREN - 134)) | (1L << (LBRACK - 134)) | (1L << (LCURLY - 134)) | (1L << (PLUS - 134)) | (1L << (MINUS - 134)) | (1L << (STAR - 134)) | (1L << (TICKED_STRING_LITERAL - 134)) | (1L << (IntegerLiteral - 134)) | (1L << (FloatingPointLiteral - 134)) | (1L << (IDENT - 134)) | (1L << (STRING_LITERAL - 134)) | (1L << (QUOTED_STRING_LITERAL - 134)))) != 0)) {
 							{
 							State = 2539;
 							libFunctionArgs();
@@ -768,7 +768,7 @@ namespace com.obnefen.esper.grammar.@internal.generated
 						}
 
 						State = 2542;
-						Match(T__144);
+						Match(RPAREN);
 						}
 						break;
 					}
@@ -801,11 +801,11 @@ namespace com.obnefen.esper.grammar.@internal.generated
 					case 1:
 						{
 						State = 2546;
-						_localctx.l = Match(T__143);
+						_localctx.l = Match(LPAREN);
 						State = 2548;
 						ErrorHandler.Sync(this);
 						_la = TokenStream.LA(1);
-						if (((((_la - 2)) & ~0x3f) == 0 && ((1L << (_la - 2)) & ((1L << (T__1 - 2)) | (1L << (T__6 - 2)) | (1L << (T__9 - 2)) | (1L << (T__10 - 2)) | (1L << (T__14 - 2)) | (1L << (T__15 - 2)) | (1L << (T__16 - 2)) | (1L << (T__17 - 2)) | (1L << (T__18 - 2)) | (1L << (T__19 - 2)) | (1L << (T__20 - 2)) | (1L << (T__21 - 2)) | (1L << (T__22 - 2)) | (1L << (T__24 - 2)) | (1L << (T__30 - 2)) | (1L << (T__32 - 2)) | (1L << (T__33 - 2)) | (1L << (T__34 - 2)) | (1L << (T__35 - 2)) | (1L << (T__41 - 2)) | (1L << (T__42 - 2)) | (1L << (T__46 - 2)) | (1L << (T__47 - 2)) | (1L << (T__48 - 2)) | (1L << (T__56 - 2)) | (1L << (T__58 - 2)) | (1L << (T__59 - 2)) | (1L << (T__60 - 2)) | (1L << (T__61 - 2)) | (1L << (T__62 - 2)) | (1L << (T__63 - 2)) | (1L << (T__64 - 2)))) != 0) || ((((_la - 66)) & ~0x3f) == 0 && ((1L << (_la - 66)) & ((1L << (T__65 - 66)) | (1L << (T__66 - 66)) | (1L << (T__67 - 66)) | (1L << (T__68 - 66)) | (1L << (T__69 - 66)) | (1L << (T__70 - 66)) | (1L << (T__71 - 66)) | (1L << (T__72 - 66)) | (1L << (T__73 - 66)) | (1L << (T__74 - 66)) | (1L << (T__75 - 66)) | (1L << (T__76 - 66)) | (1L << (T__78 - 66)) | (1L << (T__80 - 66)) | (1L << (T__81 - 66)) | (1L << (T__82 - 66)) | (1L << (T__83 - 66)) | (1L << (T__84 - 66)) | (1L << (T__106 - 66)) | (1L << (T__107 - 66)) | (1L << (T__108 - 66)) | (1L << (T__115 - 66)) | (1L << (T__116 - 66)) | (1L << (T__117 - 66)) | (1L << (T__119 - 66)) | (1L << (T__120 - 66)) | (1L << (T__121 - 66)) | (1L << (T__122 - 66)) | (1L << (T__123 - 66)) | (1L << (T__125 - 66)) | (1L << (T__127 - 66)))) != 0) || ((((_la - 134)) & ~0x3f) == 0 && ((1L << (_la - 134)) & ((1L << (T__133 - 134)) | (1L << (T__134 - 134)) | (1L << (T__142 - 134)) | (1L << (T__143 - 134)) | (1L << (T__145 - 134)) | (1L << (T__147 - 134)) | (1L << (IDENT - 134)) | (1L << (MINUS - 134)) | (1L << (PLUS - 134)) | (1L << (QUESTION - 134)) | (1L << (IntegerLiteral - 134)) | (1L << (FloatingPointLiteral - 134)) | (1L << (StringLiteral - 134)) | (1L << (QuotedStringLiteral - 134)) | (1L << (AT - 134)))) != 0)) {
+						if (((((_la - 2)) & ~0x3f) == 0 && ((1L << (_la - 2)) & ((1L << (WINDOW - 2)) | (1L << (ESCAPE - 2)) | (1L << (NOT_EXPR - 2)) | (1L << (AT - 2)) | (1L << (SUM - 2)) | (1L << (AVG - 2)) | (1L << (DEFINE - 2)) | (1L << (EVERY_EXPR - 2)) | (1L << (COALESCE - 2)) | (1L << (MEDIAN - 2)) | (1L << (STDDEV - 2)) | (1L << (AVEDEV - 2)) | (1L << (COUNT - 2)) | (1L << (CASE - 2)) | (1L << (OUTER - 2)) | (1L << (JOIN - 2)) | (1L << (LEFT - 2)) | (1L << (RIGHT - 2)) | (1L << (FULL - 2)) | (1L << (DISTINCT - 2)) | (1L << (ALL - 2)) | (1L << (EVENTS - 2)) | (1L << (FIRST - 2)) | (1L << (LAST - 2)) | (1L << (ISTREAM - 2)) | (1L << (SCHEMA - 2)) | (1L << (INDEX - 2)) | (1L << (LW - 2)) | (1L << (MATCHED - 2)) | (1L << (MATCHES - 2)) | (1L << (MAX - 2)) | (1L << (MERGE - 2)))) != 0) || ((((_la - 66)) & ~0x3f) == 0 && ((1L << (_la - 66)) & ((1L << (PREVIOUS - 66)) | (1L << (PREVIOUSTAIL - 66)) | (1L << (PREVIOUSCOUNT - 66)) | (1L << (PREVIOUSWINDOW - 66)) | (1L << (PRIOR - 66)) | (1L << (EXISTS - 66)) | (1L << (METADATASQL - 66)) | (1L << (MIN - 66)) | (1L << (INSTANCEOF - 66)) | (1L << (TYPEOF - 66)) | (1L << (CAST - 66)) | (1L << (CURRENT_TIMESTAMP - 66)) | (1L << (PATTERN - 66)) | (1L << (RETAININTERSECTION - 66)) | (1L << (TABLE - 66)) | (1L << (RETAINUNION - 66)) | (1L << (SNAPSHOT - 66)) | (1L << (SQL - 66)) | (1L << (BOOLEAN_TRUE - 66)) | (1L << (BOOLEAN_FALSE - 66)) | (1L << (VALUE_NULL - 66)) | (1L << (UNIDIRECTIONAL - 66)) | (1L << (PARTITION - 66)) | (1L << (UNTIL - 66)) | (1L << (FOR - 66)) | (1L << (USING - 66)) | (1L << (VARIABLE - 66)) | (1L << (WEEKDAY - 66)) | (1L << (WHILE - 66)) | (1L << (NEWKW - 66)) | (1L << (CONTEXT - 66)))) != 0) || ((((_la - 134)) & ~0x3f) == 0 && ((1L << (_la - 134)) & ((1L << (GROUPING - 134)) | (1L << (GROUPING_ID - 134)) | (1L << (QUESTION - 134)) | (1L << (LPAREN - 134)) | (1L << (LBRACK - 134)) | (1L << (LCURLY - 134)) | (1L << (PLUS - 134)) | (1L << (MINUS - 134)) | (1L << (STAR - 134)) | (1L << (TICKED_STRING_LITERAL - 134)) | (1L << (IntegerLiteral - 134)) | (1L << (FloatingPointLiteral - 134)) | (1L << (IDENT - 134)) | (1L << (STRING_LITERAL - 134)) | (1L << (QUOTED_STRING_LITERAL - 134)))) != 0)) {
 							{
 							State = 2547;
 							libFunctionArgs();
@@ -813,7 +813,7 @@ namespace com.obnefen.esper.grammar.@internal.generated
 						}
 
 						State = 2550;
-						Match(T__144);
+						Match(RPAREN);
 						}
 						break;
 					}
