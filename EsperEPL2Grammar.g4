@@ -6,6 +6,9 @@ options { caseInsensitive = true; }
 	private System.Collections.Generic.Stack<string> paraphrases = new System.Collections.Generic.Stack<string>();
 }
 
+// An empty action {} stands for an ATN state that the rule methods in src/ count but show no code of:
+// the state numbers they name depend on it.
+
 startEPLExpressionRule
 	: (annotationEnum | expressionDecl)* eplExpression EOF
 	;
@@ -19,7 +22,7 @@ startEventPropertyRule
 	;
 
 startJsonValueRule
-	: jsonvalue EOF
+	: jsonvalue EOF {}{}{}{}{}{}{}{}
 	;
 
 expressionDecl
@@ -656,7 +659,7 @@ evalAndExpression
 	;
 
 bitWiseExpression
-	: negatedExpression ((BAND | BOR | BXOR) negatedExpression)*
+	: negatedExpression ((BAND | BOR | BXOR) negatedExpression)* {}{}
 	;
 
 negatedExpression
@@ -1201,433 +1204,230 @@ jsonpair
 	: (stringconstant | keywordAllowedIdent) COLON jsonvalue
 	;
 
+betweenList
+	: concatenationExpr AND_EXPR concatenationExpr
+	;
+
 // Lexer rules: their order gives each token the type that the parser code names.
 
 CREATE : 'create' ;
-
 WINDOW : 'window' ;
-
 OR_EXPR : 'or' ;
-
 FOLLOWED_BY : '->' ;
-
 GOES : '=>' ;
-
 DOT : '.' ;
-
 ESCAPE : 'escape' ;
-
 HASHCHAR : '#' ;
-
 AND_EXPR : 'and' ;
-
 NOT_EXPR : 'not' ;
-
 AT : 'at' ;
-
 POW : '**' ;
-
 WHERE : 'where' ;
-
 AS : 'as' ;
-
 SUM : 'sum' ;
-
 AVG : 'avg' ;
-
 DEFINE : 'define' ;
-
 EVERY_EXPR : 'every' ;
-
 COALESCE : 'coalesce' ;
-
 MEDIAN : 'median' ;
-
 STDDEV : 'stddev' ;
-
 AVEDEV : 'avedev' ;
-
 COUNT : 'count' ;
-
 SELECT : 'select' ;
-
 CASE : 'case' ;
-
 LAND : '&&' ;
-
-SET : 'set' ;
-
-WHEN : 'when' ;
-
-END : 'end' ;
-
-FROM : 'from' ;
-
-OUTER : 'outer' ;
-
-INNER : 'inner' ;
-
-JOIN : 'join' ;
-
-LEFT : 'left' ;
-
-RIGHT : 'right' ;
-
-FULL : 'full' ;
-
-ON : 'on' ;
-
-THEN : 'then' ;
-
-BY : 'by' ;
-
-GROUP : 'group' ;
-
-HAVING : 'having' ;
-
-DISTINCT : 'distinct' ;
-
-ALL : 'all' ;
-
-ELSE : 'else' ;
-
-ASC : 'asc' ;
-
-OUTPUT : 'output' ;
-
-EVENTS : 'events' ;
-
-FIRST : 'first' ;
-
-LAST : 'last' ;
-
-INSERT : 'insert' ;
-
-INTO : 'into' ;
-
-VALUES : 'values' ;
-
-ORDER : 'order' ;
-
-DESC : 'desc' ;
-
-OFFSET : 'offset' ;
-
-RSTREAM : 'rstream' ;
-
-ISTREAM : 'istream' ;
-
-IRSTREAM : 'irstream' ;
-
-SCHEMA : 'schema' ;
-
-INDEX : 'index' ;
-
-LW : 'lastweekday' ;
-
-MATCHED : 'matched' ;
-
-MATCHES : 'matches' ;
-
-MAX : 'max' ;
-
-MERGE : 'merge' ;
-
-PREVIOUS : 'prev' ;
-
-PREVIOUSTAIL : 'previoustail' ;
-
-PREVIOUSCOUNT : 'previouscount' ;
-
-PREVIOUSWINDOW : 'previouswindow' ;
-
-PRIOR : 'prior' ;
-
-EXISTS : 'exists' ;
-
-METADATASQL : 'metadatasql' ;
-
-MIN : 'min' ;
-
-INSTANCEOF : 'instanceof' ;
-
-TYPEOF : 'typeof' ;
-
-CAST : 'cast' ;
-
-CURRENT_TIMESTAMP : 'current_timestamp' ;
-
-DELETE : 'delete' ;
-
-PATTERN : 'pattern' ;
-
 MEASURES : 'measures' ;
-
-RETAININTERSECTION : 'retain-intersection' ;
-
-TABLE : 'table' ;
-
-RETAINUNION : 'retain-union' ;
-
-SNAPSHOT : 'snapshot' ;
-
-SQL : 'sql' ;
-
-MATCH_RECOGNIZE_PERMUTE : 'match_recognize_permute' ;
-
-CUBE : 'cube' ;
-
-ROLLUP : 'rollup' ;
-
-SETS : 'sets' ;
-
-BOR : '|' ;
-
-BAND : '&' ;
-
-BXOR : '^' ;
-
-IS : 'is' ;
-
-SOME : 'some' ;
-
-ANY : 'any' ;
-
-IN_SET : 'in' ;
-
-BETWEEN : 'between' ;
-
-LIKE : 'like' ;
-
-REGEXP : 'regexp' ;
-
-LOR : '||' ;
-
-EVERY_DISTINCT_EXPR : 'every-distinct' ;
-
-ESCAPECHAR : '\\' ;
-
-EXPRESSIONDECL : 'expression' ;
-
-TIMEPERIOD_YEAR : 'year' ;
-
-TIMEPERIOD_YEARS : 'years' ;
-
-TIMEPERIOD_MONTH : 'month' ;
-
-BOOLEAN_TRUE : 'true' ;
-
-BOOLEAN_FALSE : 'false' ;
-
-VALUE_NULL : 'null' ;
-
-ROW_LIMIT_EXPR : 'limit' ;
-
-TIMEPERIOD_MONTHS : 'months' ;
-
-UPDATE : 'update' ;
-
-MATCH_RECOGNIZE : 'match_recognize' ;
-
-TIMEPERIOD_WEEK : 'week' ;
-
-TIMEPERIOD_WEEKS : 'weeks' ;
-
+WHEN : 'when' ;
+END : 'end' ;
+FROM : 'from' ;
+OUTER : 'outer' ;
+INNER : 'inner' ;
+JOIN : 'join' ;
+LEFT : 'left' ;
+RIGHT : 'right' ;
+FULL : 'full' ;
+ON : 'on' ;
+THEN : 'then' ;
+BY : 'by' ;
+GROUP : 'group' ;
+HAVING : 'having' ;
+DISTINCT : 'distinct' ;
+ALL : 'all' ;
+ELSE : 'else' ;
+ASC : 'asc' ;
+OUTPUT : 'output' ;
+EVENTS : 'events' ;
+FIRST : 'first' ;
+LAST : 'last' ;
+INSERT : 'insert' ;
+INTO : 'into' ;
+VALUES : 'values' ;
+ORDER : 'order' ;
+DESC : 'desc' ;
+OFFSET : 'offset' ;
+RSTREAM : 'rstream' ;
+ISTREAM : 'istream' ;
+IRSTREAM : 'irstream' ;
+SCHEMA : 'schema' ;
+INDEX : 'index' ;
+LW : 'lastweekday' ;
+MATCHED : 'matched' ;
+MATCHES : 'matches' ;
+MAX : 'max' ;
 UNIDIRECTIONAL : 'unidirectional' ;
-
+PREVIOUS : 'prev' ;
+PREVIOUSTAIL : 'previoustail' ;
+PREVIOUSCOUNT : 'previouscount' ;
+PREVIOUSWINDOW : 'previouswindow' ;
+PRIOR : 'prior' ;
+EXISTS : 'exists' ;
+METADATASQL : 'metadatasql' ;
+MIN : 'min' ;
+INSTANCEOF : 'instanceof' ;
+TYPEOF : 'typeof' ;
+CAST : 'cast' ;
+CURRENT_TIMESTAMP : 'current_timestamp' ;
+DELETE : 'delete' ;
+PATTERN : 'pattern' ;
+SET : 'set' ;
+RETAININTERSECTION : 'retain-intersection' ;
+TABLE : 'table' ;
+RETAINUNION : 'retain-union' ;
+SNAPSHOT : 'snapshot' ;
+SQL : 'sql' ;
+MATCH_RECOGNIZE_PERMUTE : 'match_recognize_permute' ;
+CUBE : 'cube' ;
+ROLLUP : 'rollup' ;
+SETS : 'sets' ;
+BOR : '|' ;
+BAND : '&' ;
+BXOR : '^' ;
+IS : 'is' ;
+SOME : 'some' ;
+ANY : 'any' ;
+IN_SET : 'in' ;
+BETWEEN : 'between' ;
+LIKE : 'like' ;
+REGEXP : 'regexp' ;
+LOR : '||' ;
+EVERY_DISTINCT_EXPR : 'every-distinct' ;
+ESCAPECHAR : '\\' ;
+EXPRESSIONDECL : 'expression' ;
+TIMEPERIOD_YEAR : 'year' ;
+TIMEPERIOD_YEARS : 'years' ;
+TIMEPERIOD_MONTH : 'month' ;
+BOOLEAN_TRUE : 'true' ;
+BOOLEAN_FALSE : 'false' ;
+VALUE_NULL : 'null' ;
+ROW_LIMIT_EXPR : 'limit' ;
+TIMEPERIOD_MONTHS : 'months' ;
+UPDATE : 'update' ;
+MATCH_RECOGNIZE : 'match_recognize' ;
+TIMEPERIOD_WEEK : 'week' ;
+TIMEPERIOD_WEEKS : 'weeks' ;
+MERGE : 'merge' ;
 PARTITION : 'partition' ;
-
 UNTIL : 'until' ;
-
 AFTER : 'after' ;
-
 FOR : 'for' ;
-
 USING : 'using' ;
-
 VARIABLE : 'variable' ;
-
 WEEKDAY : 'weekday' ;
-
 WHILE : 'while' ;
-
 TIMEPERIOD_DAY : 'day' ;
-
 NEWKW : 'new' ;
-
 START : 'start' ;
-
 CONTEXT : 'context' ;
-
 INITIATED : 'initiated' ;
-
 TERMINATED : 'terminated' ;
-
 DATAFLOW : 'dataflow' ;
-
 TIMEPERIOD_DAYS : 'days' ;
-
 TIMEPERIOD_HOUR : 'hour' ;
-
 GROUPING : 'grouping' ;
-
 GROUPING_ID : 'grouping_id' ;
-
 TIMEPERIOD_HOURS : 'hours' ;
-
 TIMEPERIOD_MINUTE : 'minute' ;
-
 TIMEPERIOD_MINUTES : 'minutes' ;
-
 ROW : 'row' ;
-
 TIMEPERIOD_SEC : 'sec' ;
-
 EQUALS : '=' ;
-
 SQL_NE : '<>' ;
-
 QUESTION : '?' ;
-
 LPAREN : '(' ;
-
 RPAREN : ')' ;
-
 LBRACK : '[' ;
-
 RBRACK : ']' ;
-
 LCURLY : '{' ;
-
 RCURLY : '}' ;
-
 COLON : ':' ;
-
 COMMA : ',' ;
-
 NOT_EQUAL : '!=' ;
-
 TIMEPERIOD_SECOND : 'second' ;
-
 TIMEPERIOD_SECONDS : 'seconds' ;
-
 TIMEPERIOD_MILLISEC : 'msec' ;
-
 DIV : '/' ;
-
 MOD : '%' ;
-
 PLUS : '+' ;
-
 TIMEPERIOD_MILLISECOND : 'millisecond' ;
-
 TIMEPERIOD_MILLISECONDS : 'milliseconds' ;
-
 MINUS : '-' ;
-
 TIMEPERIOD_MICROSEC : 'usec' ;
-
 TIMEPERIOD_MICROSECOND : 'microsecond' ;
-
 STAR : '*' ;
-
 TIMEPERIOD_MICROSECONDS : 'microseconds' ;
-
 SEMI : ';' ;
-
 BNOT : '~' ;
-
 GT : '>' ;
-
 LT : '<' ;
-
 LE : '<=' ;
-
 GE : '>=' ;
-
 LNOT : '!' ;
-
 INC : '++' ;
-
 DEC : '--' ;
-
 PLUS_ASSIGN : '+=' ;
-
 MINUS_ASSIGN : '-=' ;
-
 STAR_ASSIGN : '*=' ;
-
 DIV_ASSIGN : '/=' ;
-
 MOD_ASSIGN : '%=' ;
-
 BAND_ASSIGN : '&=' ;
-
 BOR_ASSIGN : '|=' ;
-
 BXOR_ASSIGN : '^=' ;
-
 SL : '<<' ;
-
 SL_ASSIGN : '<<=' ;
-
 DOUBLE_COLON : '::' ;
-
 ELLIPSIS : '...' ;
-
 ATCHAR : '@' ;
-
 LT_TO_GT : '<' ;
-
 GT_TO_LT : '>' ;
-
 SPACESHIP : '<=>' ;
-
 COLON_ASSIGN : ':=' ;
-
 TICKED_STRING_LITERAL
 	: '`' ( ~[`\\] | EscapeSequence )* '`'
 	;
-
 IntegerLiteral
 	: ( DecimalNumeral | HexNumeral | OctalNumeral ) [l]?
 	;
-
 FloatingPointLiteral
 	: Digits '.' Digits? Exponent? [fd]?
 	| '.' Digits Exponent? [fd]?
 	| Digits Exponent [fd]?
 	| Digits [fd]
 	;
-
 IDENT
 	: ( [a-z_$] | '\u0080'..'\ufffe' ) ( [a-z_$0-9] | '\u0080'..'\ufffe' )*
 	;
-
 STRING_LITERAL
 	: '"' ( ~["\\] | EscapeSequence )* '"'
 	;
-
 QUOTED_STRING_LITERAL
 	: '\'' ( ~['\\] | EscapeSequence )* '\''
 	;
-
 WS : [ \t\r\n\f]+ -> channel(HIDDEN) ;
-
 SL_COMMENT : '//' ~[\r\n]* -> channel(HIDDEN) ;
-
 ML_COMMENT : '/*' .*? '*/' -> channel(HIDDEN) ;
-
 fragment EscapeSequence : '\\' . ;
-
 fragment Digits : [0-9]+ ;
-
 fragment DecimalNumeral : '0' | [1-9] [0-9]* ;
-
 fragment HexNumeral : '0' 'x' [0-9a-f]+ ;
-
 fragment OctalNumeral : '0' [0-7]+ ;
-
 fragment Exponent : 'e' [+\-]? Digits ;
-
-betweenList : IDENT ;
