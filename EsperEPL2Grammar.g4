@@ -794,14 +794,20 @@ libFunctionNoClass
 
 funcIdentTop
 	: escapableIdent
+	| MAX
+	| MIN
 	;
 
 funcIdentInner
 	: escapableIdent
+	| MAX
+	| MIN
 	;
 
 funcIdentChained
 	: escapableIdent
+	| MAX
+	| MIN
 	;
 
 libFunctionArgs
