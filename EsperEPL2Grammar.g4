@@ -1215,6 +1215,8 @@ betweenList
 	;
 
 // Lexer rules: their order gives each token the type that the parser code names.
+// The operator tokens that no rule uses (SEMI, BNOT, LNOT, INC, DEC, the compound assignments, SL, DOUBLE_COLON,
+// ELLIPSIS, POW, LAND, SPACESHIP, COLON_ASSIGN) hold type numbers that the parser code leaves unnamed.
 
 CREATE : 'create' ;
 WINDOW : 'window' ;
