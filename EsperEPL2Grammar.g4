@@ -278,7 +278,7 @@ gopParamsItemAs
 	;
 
 gopOut
-	: ROW gopOutItem (COMMA gopOutItem)*
+	: FOLLOWED_BY gopOutItem (COMMA gopOutItem)*
 	;
 
 gopOutItem
@@ -286,7 +286,7 @@ gopOutItem
 	;
 
 gopOutTypeList
-	: LT_TO_GT gopOutTypeParam (COMMA gopOutTypeParam)* GT_TO_LT
+	: LT gopOutTypeParam (COMMA gopOutTypeParam)* GT
 	;
 
 gopOutTypeParam
@@ -1216,12 +1216,13 @@ betweenList
 
 // Lexer rules: their order gives each token the type that the parser code names.
 // The operator tokens that no rule uses (SEMI, BNOT, LNOT, INC, DEC, the compound assignments, SL, DOUBLE_COLON,
-// ELLIPSIS, POW, LAND, SPACESHIP, COLON_ASSIGN) hold type numbers that the parser code leaves unnamed.
+// ELLIPSIS, POW, LAND, SPACESHIP, COLON_ASSIGN), the white space and the comments hold type numbers that the parser
+// code leaves unnamed.
 
 CREATE : 'create' ;
 WINDOW : 'window' ;
 OR_EXPR : 'or' ;
-FOLLOWED_BY : '->' ;
+WS : [ \t\r\n\f]+ -> channel(HIDDEN) ;
 GOES : '=>' ;
 DOT : '.' ;
 ESCAPE : 'escape' ;
@@ -1356,7 +1357,7 @@ GROUPING_ID : 'grouping_id' ;
 TIMEPERIOD_HOURS : 'hours' ;
 TIMEPERIOD_MINUTE : 'minute' ;
 TIMEPERIOD_MINUTES : 'minutes' ;
-ROW : 'row' ;
+FOLLOWED_BY : '->' ;
 TIMEPERIOD_SEC : 'sec' ;
 EQUALS : '=' ;
 SQL_NE : '<>' ;
@@ -1405,8 +1406,8 @@ SL_ASSIGN : '<<=' ;
 DOUBLE_COLON : '::' ;
 ELLIPSIS : '...' ;
 ATCHAR : '@' ;
-LT_TO_GT : '<' ;
-GT_TO_LT : '>' ;
+SL_COMMENT : '//' ~[\r\n]* -> channel(HIDDEN) ;
+ML_COMMENT : '/*' .*? '*/' -> channel(HIDDEN) ;
 SPACESHIP : '<=>' ;
 COLON_ASSIGN : ':=' ;
 TICKED_STRING_LITERAL
@@ -1430,9 +1431,6 @@ STRING_LITERAL
 QUOTED_STRING_LITERAL
 	: '\'' ( ~['\\] | EscapeSequence )* '\''
 	;
-WS : [ \t\r\n\f]+ -> channel(HIDDEN) ;
-SL_COMMENT : '//' ~[\r\n]* -> channel(HIDDEN) ;
-ML_COMMENT : '/*' .*? '*/' -> channel(HIDDEN) ;
 fragment EscapeSequence : '\\' . ;
 fragment Digits : [0-9]+ ;
 fragment DecimalNumeral : '0' | [1-9] [0-9]* ;

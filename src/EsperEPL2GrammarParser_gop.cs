@@ -23,7 +23,7 @@ public partial class EsperEPL2GrammarParser : Parser {
 		try {
 			EnterOuterAlt(_localctx, 1);
 			{
-			State = 1225; Match(ROW);
+			State = 1225; Match(FOLLOWED_BY);
 			State = 1226; gopOutItem();
 			State = 1231;
 			ErrorHandler.Sync(this);
@@ -64,7 +64,7 @@ public partial class EsperEPL2GrammarParser : Parser {
 			State = 1236;
 			ErrorHandler.Sync(this);
 			_la = TokenStream.LA(1);
-			if (_la==LT_TO_GT) {
+			if (_la==LT) {
 				{
 				State = 1235; gopOutTypeList();
 				}
@@ -91,7 +91,7 @@ public partial class EsperEPL2GrammarParser : Parser {
 		try {
 			EnterOuterAlt(_localctx, 1);
 			{
-			State = 1238; Match(LT_TO_GT);
+			State = 1238; Match(LT);
 			State = 1239; gopOutTypeParam();
 			State = 1244;
 			ErrorHandler.Sync(this);
@@ -107,7 +107,7 @@ public partial class EsperEPL2GrammarParser : Parser {
 				ErrorHandler.Sync(this);
 				_la = TokenStream.LA(1);
 			}
-			State = 1247; Match(GT_TO_LT);
+			State = 1247; Match(GT);
 			}
 		}
 		catch (RecognitionException re) {
@@ -169,7 +169,7 @@ public partial class EsperEPL2GrammarParser : Parser {
 			State = 1255;
 			ErrorHandler.Sync(this);
 			_la = TokenStream.LA(1);
-			if (_la==LT_TO_GT) {
+			if (_la==LT) {
 				{
 				State = 1254; gopOutTypeList();
 				}

@@ -119,13 +119,26 @@ public class ParserTests
     [Fact]
     public void CreateDataflow()
     {
-        var tree = Parse("create dataflow F Beacon row s { iterations: 1 } " +
+        var tree = Parse("create dataflow F Beacon -> s<Map<?>> { iterations: 1 } " +
             "Sink(s, (p, q) as both) { select: (select * from s) }");
         var ops = All<P.GopContext>(tree);
         Assert.Equal(new[] { "Beacon", "Sink" }, ops.Select(o => o.opName.Text));
-        Assert.Equal("s", One<P.GopOutItemContext>(tree).n.GetText());
+        var output = One<P.GopOutItemContext>(tree);
+        Assert.Equal("s", output.n.GetText());
+        var type = output.gopOutTypeList().gopOutTypeParam(0).gopOutTypeItem();
+        Assert.Equal("Map", type.classIdentifier().GetText());
+        Assert.NotNull(type.gopOutTypeList().gopOutTypeParam(0).q);
         Assert.NotNull(One<P.GopParamsItemManyContext>(tree));
         Assert.Equal(2, All<P.GopConfigContext>(tree).Count);
+    }
+
+    [Fact]
+    public void MatchRecognizeSkipsToCurrentRow()
+    {
+        var tree = Parse("select * from E match_recognize (measures A.x as x after match skip to current row " +
+            "pattern (A B) define B as B.x > A.x)");
+        Assert.Equal("row", One<P.MatchRecogMatchesAfterSkipContext>(tree).i5.GetText());
+        Assert.Equal(2, All<P.MatchRecogPatternAtomContext>(tree).Count);
     }
 
     [Fact]
