@@ -4,6 +4,7 @@ options { caseInsensitive = true; }
 
 @parser::members {
 	private System.Collections.Generic.Stack<string> paraphrases = new System.Collections.Generic.Stack<string>();
+	public System.Collections.Generic.IReadOnlyCollection<string> Paraphrases => paraphrases;
 }
 
 // An empty action {} stands for an ATN state that the rule methods in src/ count but show no code of:

@@ -217,6 +217,30 @@ public class ParserTests
     }
 
     [Theory]
+    [InlineData("select a, b from MyEvent where", "where clause")]
+    [InlineData("create window W#keepall as", null)]
+    public void SyntaxErrorNamesTheClauseItIsIn(string text, string clause)
+    {
+        var clauses = new List<string>();
+        var parser = new P(new CommonTokenStream(new EsperEPL2GrammarLexer(new AntlrInputStream(text))));
+        parser.RemoveErrorListeners();
+        parser.AddErrorListener(new ClauseRecorder(clauses));
+        parser.startEPLExpressionRule();
+        Assert.Equal(clause, Assert.Single(clauses));
+        Assert.Empty(parser.Paraphrases);
+    }
+
+    class ClauseRecorder : BaseErrorListener
+    {
+        readonly List<string> clauses;
+        public ClauseRecorder(List<string> clauses) => this.clauses = clauses;
+
+        public override void SyntaxError(TextWriter output, IRecognizer recognizer, IToken offendingSymbol,
+            int line, int charPositionInLine, string msg, RecognitionException e) =>
+            clauses.Add(((P)recognizer).Paraphrases.FirstOrDefault());
+    }
+
+    [Theory]
     [InlineData("a + b * c", "a+b*c", 1)]
     [InlineData("a * b + c", "a*b+c", 0)]
     public void MultiplicationBindsTighterThanAddition(string expr, string text, int productOperand)
