@@ -12,25 +12,30 @@ public class ParserTests
     class Errors : BaseErrorListener
     {
         public readonly List<string> List = new List<string>();
+        public readonly List<string> Clauses = new List<string>();
 
         public override void SyntaxError(TextWriter output, IRecognizer recognizer, IToken offendingSymbol,
-            int line, int charPositionInLine, string msg, RecognitionException e) => List.Add($"{line}:{charPositionInLine} {msg}");
+            int line, int charPositionInLine, string msg, RecognitionException e)
+        {
+            List.Add($"{line}:{charPositionInLine} {msg}");
+            Clauses.Add(((P)recognizer).Paraphrases.FirstOrDefault());
+        }
     }
 
-    static (P parser, ParserRuleContext tree, List<string> errors) Run(string text, bool pattern = false)
+    static (P parser, ParserRuleContext tree, Errors errors) Run(string text, bool pattern = false)
     {
         var errors = new Errors();
         var parser = new P(new CommonTokenStream(new EsperEPL2GrammarLexer(new AntlrInputStream(text))));
         parser.RemoveErrorListeners();
         parser.AddErrorListener(errors);
         ParserRuleContext tree = pattern ? parser.startPatternExpressionRule() : parser.startEPLExpressionRule();
-        return (parser, tree, errors.List);
+        return (parser, tree, errors);
     }
 
     static ParserRuleContext Parse(string text, bool pattern = false)
     {
         var (_, tree, errors) = Run(text, pattern);
-        Assert.Empty(errors);
+        Assert.Empty(errors.List);
         return tree;
     }
 
@@ -213,7 +218,7 @@ public class ParserTests
     public void SyntaxErrorIsReportedWithPosition()
     {
         var (_, _, errors) = Run("select a from A where");
-        Assert.StartsWith("1:21 ", Assert.Single(errors));
+        Assert.StartsWith("1:21 ", Assert.Single(errors.List));
     }
 
     [Theory]
@@ -221,23 +226,9 @@ public class ParserTests
     [InlineData("create window W#keepall as", null)]
     public void SyntaxErrorNamesTheClauseItIsIn(string text, string clause)
     {
-        var clauses = new List<string>();
-        var parser = new P(new CommonTokenStream(new EsperEPL2GrammarLexer(new AntlrInputStream(text))));
-        parser.RemoveErrorListeners();
-        parser.AddErrorListener(new ClauseRecorder(clauses));
-        parser.startEPLExpressionRule();
-        Assert.Equal(clause, Assert.Single(clauses));
+        var (parser, _, errors) = Run(text);
+        Assert.Equal(clause, Assert.Single(errors.Clauses));
         Assert.Empty(parser.Paraphrases);
-    }
-
-    class ClauseRecorder : BaseErrorListener
-    {
-        readonly List<string> clauses;
-        public ClauseRecorder(List<string> clauses) => this.clauses = clauses;
-
-        public override void SyntaxError(TextWriter output, IRecognizer recognizer, IToken offendingSymbol,
-            int line, int charPositionInLine, string msg, RecognitionException e) =>
-            clauses.Add(((P)recognizer).Paraphrases.FirstOrDefault());
     }
 
     [Theory]
@@ -316,7 +307,7 @@ public class ParserTests
     public void RecoveryGoesOnAfterAnErrorInTheMiddle()
     {
         var (_, tree, errors) = Run("select a, , b from A where c = 1");
-        Assert.Single(errors);
+        Assert.Single(errors.List);
         Assert.Equal("A", All<P.FromClauseContext>(tree).Single().GetText());
         Assert.Equal("c=1", All<P.WhereClauseContext>(tree).Single().GetText());
     }
