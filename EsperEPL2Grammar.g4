@@ -9,6 +9,8 @@ options { caseInsensitive = true; }
 
 // An empty action {} stands for an ATN state that the rule methods in src/ count but show no code of:
 // the state numbers they name depend on it.
+// The clause rules pop their paraphrase in finally, so that a syntax error in the rule leaves none behind; their
+// empty @after {} stands for the `Context.Stop` line that their methods set at the end of the body.
 
 startEPLExpressionRule
 	: (annotationEnum | expressionDecl)* eplExpression EOF
@@ -205,9 +207,10 @@ createTableColumn
 
 createColumnList
 	@init { paraphrases.Push("column list"); }
-	@after { paraphrases.Pop(); }
+	@after {}
 	: createColumnListElement (COMMA createColumnListElement)*
 	;
+	finally { paraphrases.Pop(); }
 
 createColumnListElement
 	: classIdentifier (VALUE_NULL | classIdentifierWithDimensions)
@@ -215,9 +218,10 @@ createColumnListElement
 
 createSelectionList
 	@init { paraphrases.Push("select clause"); }
-	@after { paraphrases.Pop(); }
+	@after {}
 	: createSelectionListElement (COMMA createSelectionListElement)*
 	;
+	finally { paraphrases.Pop(); }
 
 createSelectionListElement
 	: s=STAR
@@ -254,7 +258,7 @@ gopList
 	;
 
 gop
-	: annotationEnum* (s=SELECT | opName=IDENT) gopParams? gopOut? LCURLY gopDetail? COMMA? RCURLY
+	: annotationEnum* (opName=IDENT | s=SELECT) gopParams? gopOut? LCURLY gopDetail? COMMA? RCURLY
 	| createSchemaExpr COMMA
 	;
 
@@ -382,15 +386,17 @@ variantListElement
 
 intoTableExpr
 	@init { paraphrases.Push("into-table clause"); }
-	@after { paraphrases.Pop(); }
+	@after {}
 	: TABLE i=IDENT
 	;
+	finally { paraphrases.Pop(); }
 
 insertIntoExpr
 	@init { paraphrases.Push("insert-into clause"); }
-	@after { paraphrases.Pop(); }
+	@after {}
 	: (i=ISTREAM | r=RSTREAM | ir=IRSTREAM)? INTO classIdentifier (LPAREN columnList? RPAREN)?
 	;
+	finally { paraphrases.Pop(); }
 
 columnList
 	: IDENT (COMMA IDENT)*
@@ -398,9 +404,10 @@ columnList
 
 fromClause
 	@init { paraphrases.Push("from clause"); }
-	@after { paraphrases.Pop(); }
+	@after {}
 	: streamExpression (regularJoin | outerJoinList)
 	;
+	finally { paraphrases.Pop(); }
 
 regularJoin
 	: (COMMA streamExpression)*
@@ -412,9 +419,10 @@ outerJoinList
 
 outerJoin
 	@init { paraphrases.Push("outer join"); }
-	@after { paraphrases.Pop(); }
+	@after {}
 	: ((((tl=LEFT | tr=RIGHT | tf=FULL) OUTER)?) | i=INNER) JOIN streamExpression outerJoinIdent?
 	;
+	finally { paraphrases.Pop(); }
 
 outerJoinIdent
 	: ON outerJoinIdentPair (AND_EXPR outerJoinIdentPair)*
@@ -426,15 +434,17 @@ outerJoinIdentPair
 
 whereClause
 	@init { paraphrases.Push("where clause"); }
-	@after { paraphrases.Pop(); }
+	@after {}
 	: evalOrExpression
 	;
+	finally { paraphrases.Pop(); }
 
 selectClause
 	@init { paraphrases.Push("select clause"); }
-	@after { paraphrases.Pop(); }
+	@after {}
 	: (s=RSTREAM | s=ISTREAM | s=IRSTREAM)? d=DISTINCT? selectionList
 	;
+	finally { paraphrases.Pop(); }
 
 selectionList
 	: selectionListElement (COMMA selectionListElement)*
@@ -1286,9 +1296,9 @@ MATCHES : 'matches' ;
 MAX : 'max' ;
 UNIDIRECTIONAL : 'unidirectional' ;
 PREVIOUS : 'prev' ;
-PREVIOUSTAIL : 'previoustail' ;
-PREVIOUSCOUNT : 'previouscount' ;
-PREVIOUSWINDOW : 'previouswindow' ;
+PREVIOUSTAIL : 'prevtail' ;
+PREVIOUSCOUNT : 'prevcount' ;
+PREVIOUSWINDOW : 'prevwindow' ;
 PRIOR : 'prior' ;
 EXISTS : 'exists' ;
 METADATASQL : 'metadatasql' ;

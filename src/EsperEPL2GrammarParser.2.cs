@@ -172,7 +172,6 @@ namespace com.obnefen.esper.grammar.@internal.generated
 					_la = TokenStream.LA(1);
 				}
 				Context.Stop = TokenStream.LT(-1);
-					paraphrases.Pop();
 				}
 			}
 			catch (RecognitionException re) {
@@ -182,6 +181,7 @@ namespace com.obnefen.esper.grammar.@internal.generated
 			}
 			finally
 			{
+				paraphrases.Pop();
 				ExitRule();
 			}
 			return _localctx;
@@ -256,7 +256,6 @@ namespace com.obnefen.esper.grammar.@internal.generated
 					_la = TokenStream.LA(1);
 				}
 				Context.Stop = TokenStream.LT(-1);
-					paraphrases.Pop();
 				}
 			}
 			catch (RecognitionException re) {
@@ -266,6 +265,7 @@ namespace com.obnefen.esper.grammar.@internal.generated
 			}
 			finally
 			{
+				paraphrases.Pop();
 				ExitRule();
 			}
 			return _localctx;

@@ -317,7 +317,6 @@ namespace com.obnefen.esper.grammar.@internal.generated
 				State = 1476; _localctx.i = Match(195);
 				}
 				Context.Stop = TokenStream.LT(-1);
-				paraphrases.Pop();
 			}
 			catch (Antlr4.Runtime.RecognitionException re) {
 				_localctx.exception = re;
@@ -325,6 +324,7 @@ namespace com.obnefen.esper.grammar.@internal.generated
 				ErrorHandler.Recover(this, re);
 			}
 			finally {
+				paraphrases.Pop();
 				ExitRule();
 			}
 			return _localctx;
@@ -385,7 +385,6 @@ namespace com.obnefen.esper.grammar.@internal.generated
 
 				}
 				Context.Stop = TokenStream.LT(-1);
-				paraphrases.Pop();
 			}
 			catch (Antlr4.Runtime.RecognitionException re) {
 				_localctx.exception = re;
@@ -393,6 +392,7 @@ namespace com.obnefen.esper.grammar.@internal.generated
 				ErrorHandler.Recover(this, re);
 			}
 			finally {
+				paraphrases.Pop();
 				ExitRule();
 			}
 			return _localctx;
@@ -477,7 +477,6 @@ namespace com.obnefen.esper.grammar.@internal.generated
 				}
 				}
 				Context.Stop = TokenStream.LT(-1);
-				paraphrases.Pop();
 			}
 			catch (Antlr4.Runtime.RecognitionException re) {
 				_localctx.exception = re;
@@ -485,6 +484,7 @@ namespace com.obnefen.esper.grammar.@internal.generated
 				ErrorHandler.Recover(this, re);
 			}
 			finally {
+				paraphrases.Pop();
 				ExitRule();
 			}
 			return _localctx;
@@ -632,7 +632,6 @@ namespace com.obnefen.esper.grammar.@internal.generated
 
 				}
 				Context.Stop = TokenStream.LT(-1);
-				paraphrases.Pop();
 			}
 			catch (Antlr4.Runtime.RecognitionException re) {
 				_localctx.exception = re;
@@ -640,6 +639,7 @@ namespace com.obnefen.esper.grammar.@internal.generated
 				ErrorHandler.Recover(this, re);
 			}
 			finally {
+				paraphrases.Pop();
 				ExitRule();
 			}
 			return _localctx;
@@ -716,7 +716,6 @@ namespace com.obnefen.esper.grammar.@internal.generated
 				State = 1548; evalOrExpression();
 				}
 				Context.Stop = TokenStream.LT(-1);
-				paraphrases.Pop();
 			}
 			catch (Antlr4.Runtime.RecognitionException re) {
 				_localctx.exception = re;
@@ -724,6 +723,7 @@ namespace com.obnefen.esper.grammar.@internal.generated
 				ErrorHandler.Recover(this, re);
 			}
 			finally {
+				paraphrases.Pop();
 				ExitRule();
 			}
 			return _localctx;
@@ -769,7 +769,6 @@ namespace com.obnefen.esper.grammar.@internal.generated
 				State = 1558; selectionList();
 				}
 				Context.Stop = TokenStream.LT(-1);
-				paraphrases.Pop();
 			}
 			catch (Antlr4.Runtime.RecognitionException re) {
 				_localctx.exception = re;
@@ -777,6 +776,7 @@ namespace com.obnefen.esper.grammar.@internal.generated
 				ErrorHandler.Recover(this, re);
 			}
 			finally {
+				paraphrases.Pop();
 				ExitRule();
 			}
 			return _localctx;

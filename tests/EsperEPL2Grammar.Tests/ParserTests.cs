@@ -224,6 +224,7 @@ public class ParserTests
     [Theory]
     [InlineData("select a, b from MyEvent where", "where clause")]
     [InlineData("create window W#keepall as", null)]
+    [InlineData("select * from A left x join B", "outer join")]
     public void SyntaxErrorNamesTheClauseItIsIn(string text, string clause)
     {
         var (parser, _, errors) = Run(text);
@@ -286,7 +287,7 @@ public class ParserTests
     public void UnaryExpressionChoosesItsForm()
     {
         var tree = Parse("select (a).b(), 1, ?, {1, 2}, (select x from B), exists (select * from B), " +
-            "new {x = 1}, new Cls(1), w[a, 2], {\"k\": 1}, cast(a, int), prev(1, a) from A");
+            "new {x = 1}, new Cls(1), w[a, 2], {\"k\": 1}, cast(a, int), prev(1, a), prevtail(a) from A");
         var forms = One<P.SelectClauseContext>(tree).selectionList().selectionListElement()
             .Select(e => All<P.UnaryExpressionContext>(e).First()).ToList();
         Assert.NotNull(forms[0].inner);
@@ -301,6 +302,7 @@ public class ParserTests
         Assert.IsType<P.JsonobjectContext>(forms[9].GetChild(0));
         Assert.IsType<P.Builtin_castContext>(forms[10].GetChild(0));
         Assert.IsType<P.Builtin_prevContext>(forms[11].GetChild(0));
+        Assert.IsType<P.Builtin_prevtailContext>(forms[12].GetChild(0));
     }
 
     [Fact]
