@@ -23,7 +23,7 @@ namespace com.obnefen.esper.grammar.@internal.generated
 		public CreateTableColumnListContext createTableColumnList()
 		{
 			CreateTableColumnListContext _localctx = new CreateTableColumnListContext(Context, State);
-			EnterRule(_localctx, 90, 45);
+			EnterRule(_localctx, 90, RULE_createTableColumnList);
 			int _la;
 			try
 			{
@@ -33,10 +33,10 @@ namespace com.obnefen.esper.grammar.@internal.generated
 				State = 1050;
 				ErrorHandler.Sync(this);
 				_la = TokenStream.LA(1);
-				while (_la==151) {
+				while (_la==COMMA) {
 					{
 					{
-					State = 1046; Match(151);
+					State = 1046; Match(COMMA);
 					State = 1047; createTableColumn();
 					}
 					}
@@ -62,14 +62,14 @@ namespace com.obnefen.esper.grammar.@internal.generated
 		public CreateTableColumnContext createTableColumn()
 		{
 			CreateTableColumnContext _localctx = new CreateTableColumnContext(Context, State);
-			EnterRule(_localctx, 92, 46);
+			EnterRule(_localctx, 92, RULE_createTableColumn);
 			int _la;
 			try
 			{
 				EnterOuterAlt(_localctx, 1);
 				{
 				State = 1053;
-				_localctx.n = Match(195);
+				_localctx.n = Match(IDENT);
 				State = 1057;
 				ErrorHandler.Sync(this);
 				switch ( Interpreter.AdaptivePredict(TokenStream,95,Context) ) {
@@ -94,23 +94,23 @@ namespace com.obnefen.esper.grammar.@internal.generated
 				switch ( Interpreter.AdaptivePredict(TokenStream,96,Context) ) {
 				case 1:
 					{
-					State = 1059; _localctx.p = Match(195);
+					State = 1059; _localctx.p = Match(IDENT);
 					}
 					break;
 				}
 				State = 1063;
 				ErrorHandler.Sync(this);
 				_la = TokenStream.LA(1);
-				if (_la==195) {
+				if (_la==IDENT) {
 					{
-					State = 1062; _localctx.k = Match(195);
+					State = 1062; _localctx.k = Match(IDENT);
 					}
 				}
 
 				State = 1069;
 				ErrorHandler.Sync(this);
 				_la = TokenStream.LA(1);
-				while (_la==187) {
+				while (_la==ATCHAR) {
 					{
 					State = 1067;
 					ErrorHandler.Sync(this);
@@ -149,7 +149,7 @@ namespace com.obnefen.esper.grammar.@internal.generated
 		public CreateColumnListContext createColumnList()
 		{
 			CreateColumnListContext _localctx = new CreateColumnListContext(Context, State);
-			EnterRule(_localctx, 94, 47);
+			EnterRule(_localctx, 94, RULE_createColumnList);
 			paraphrases.Push("column list");
 			int _la;
 			try
@@ -160,10 +160,10 @@ namespace com.obnefen.esper.grammar.@internal.generated
 				State = 1077;
 				ErrorHandler.Sync(this);
 				_la = TokenStream.LA(1);
-				while (_la==151) {
+				while (_la==COMMA) {
 					{
 					{
-					State = 1073; Match(151);
+					State = 1073; Match(COMMA);
 					State = 1074; createColumnListElement();
 					}
 					}
@@ -191,7 +191,7 @@ namespace com.obnefen.esper.grammar.@internal.generated
 		public CreateColumnListElementContext createColumnListElement()
 		{
 			CreateColumnListElementContext _localctx = new CreateColumnListElementContext(Context, State);
-			EnterRule(_localctx, 96, 48);
+			EnterRule(_localctx, 96, RULE_createColumnListElement);
 			try
 			{
 				EnterOuterAlt(_localctx, 1);
@@ -200,14 +200,14 @@ namespace com.obnefen.esper.grammar.@internal.generated
 				State = 1083;
 				ErrorHandler.Sync(this);
 				switch (TokenStream.LA(1)) {
-				case 109:
+				case VALUE_NULL:
 					{
-					State = 1081; Match(109);
+					State = 1081; Match(VALUE_NULL);
 					}
 					break;
-				case 47:
-				case 192:
-				case 195:
+				case EVENTS:
+				case TICKED_STRING_LITERAL:
+				case IDENT:
 					{
 					State = 1082; classIdentifierWithDimensions();
 					}
@@ -233,7 +233,7 @@ namespace com.obnefen.esper.grammar.@internal.generated
 		public CreateSelectionListContext createSelectionList()
 		{
 			CreateSelectionListContext _localctx = new CreateSelectionListContext(Context, State);
-			EnterRule(_localctx, 98, 49);
+			EnterRule(_localctx, 98, RULE_createSelectionList);
 			paraphrases.Push("select clause");
 			int _la;
 			try
@@ -244,10 +244,10 @@ namespace com.obnefen.esper.grammar.@internal.generated
 				State = 1090;
 				ErrorHandler.Sync(this);
 				_la = TokenStream.LA(1);
-				while (_la==151) {
+				while (_la==COMMA) {
 					{
 					{
-					State = 1086; Match(151);
+					State = 1086; Match(COMMA);
 					State = 1087; createSelectionListElement();
 					}
 					}
@@ -275,99 +275,99 @@ namespace com.obnefen.esper.grammar.@internal.generated
 		public CreateSelectionListElementContext createSelectionListElement()
 		{
 			CreateSelectionListElementContext _localctx = new CreateSelectionListElementContext(Context, State);
-			EnterRule(_localctx, 100, 50);
+			EnterRule(_localctx, 100, RULE_createSelectionListElement);
 			int _la;
 			try {
 				State = 1103;
 				ErrorHandler.Sync(this);
 				switch (TokenStream.LA(1)) {
-				case 164:
+				case STAR:
 					EnterOuterAlt(_localctx, 1);
 					{
-					State = 1093; _localctx.s = Match(164);
+					State = 1093; _localctx.s = Match(STAR);
 					}
 					break;
-				case 2:
-				case 7:
-				case 11:
-				case 15:
-				case 16:
-				case 17:
-				case 18:
-				case 19:
-				case 20:
-				case 21:
-				case 22:
-				case 23:
-				case 31:
-				case 33:
-				case 34:
-				case 35:
-				case 36:
-				case 47:
-				case 48:
-				case 49:
-				case 59:
-				case 60:
-				case 61:
-				case 62:
-				case 63:
-				case 64:
-				case 65:
-				case 66:
-				case 67:
-				case 70:
-				case 72:
-				case 73:
-				case 74:
-				case 75:
-				case 76:
-				case 79:
-				case 81:
-				case 82:
-				case 83:
-				case 84:
-				case 85:
-				case 116:
-				case 117:
-				case 118:
-				case 120:
-				case 121:
-				case 122:
-				case 123:
-				case 124:
-				case 128:
-				case 192:
-				case 195:
+				case WINDOW:
+				case ESCAPE:
+				case AT:
+				case SUM:
+				case AVG:
+				case DEFINE:
+				case EVERY_EXPR:
+				case COALESCE:
+				case MEDIAN:
+				case STDDEV:
+				case AVEDEV:
+				case COUNT:
+				case OUTER:
+				case JOIN:
+				case LEFT:
+				case RIGHT:
+				case FULL:
+				case EVENTS:
+				case FIRST:
+				case LAST:
+				case SCHEMA:
+				case INDEX:
+				case LW:
+				case MATCHED:
+				case MATCHES:
+				case MAX:
+				case UNIDIRECTIONAL:
+				case PREVIOUS:
+				case PREVIOUSTAIL:
+				case PRIOR:
+				case METADATASQL:
+				case MIN:
+				case INSTANCEOF:
+				case TYPEOF:
+				case CAST:
+				case PATTERN:
+				case RETAININTERSECTION:
+				case TABLE:
+				case RETAINUNION:
+				case SNAPSHOT:
+				case SQL:
+				case MERGE:
+				case PARTITION:
+				case UNTIL:
+				case FOR:
+				case USING:
+				case VARIABLE:
+				case WEEKDAY:
+				case WHILE:
+				case CONTEXT:
+				case TICKED_STRING_LITERAL:
+				case IDENT:
 					EnterOuterAlt(_localctx, 2);
 					{
 					State = 1094; eventProperty();
 					State = 1097;
 					ErrorHandler.Sync(this);
 					_la = TokenStream.LA(1);
-					if (_la==14) {
+					if (_la==AS) {
 						{
-						State = 1095; Match(14);
-						State = 1096; _localctx.i = Match(195);
+						State = 1095; Match(AS);
+						State = 1096; _localctx.i = Match(IDENT);
 						}
 					}
 
 					}
 					break;
-				case 107:
-				case 108:
-				case 109:
-				case 158:
-				case 161:
-				case 193:
-				case 194:
-				case 196:
-				case 197:
+				case BOOLEAN_TRUE:
+				case BOOLEAN_FALSE:
+				case VALUE_NULL:
+				case PLUS:
+				case MINUS:
+				case IntegerLiteral:
+				case FloatingPointLiteral:
+				case STRING_LITERAL:
+				case QUOTED_STRING_LITERAL:
 					EnterOuterAlt(_localctx, 3);
 					{
 					State = 1099; constant();
-					State = 1100; Match(14);
-					State = 1101; _localctx.i = Match(195);
+					State = 1100; Match(AS);
+					State = 1101; _localctx.i = Match(IDENT);
 					}
 					break;
 				default:
@@ -390,19 +390,19 @@ namespace com.obnefen.esper.grammar.@internal.generated
 		public CreateSchemaExprContext createSchemaExpr()
 		{
 			CreateSchemaExprContext _localctx = new CreateSchemaExprContext(Context, State);
-			EnterRule(_localctx, 102, 51);
+			EnterRule(_localctx, 102, RULE_createSchemaExpr);
 			int _la;
 			try
 			{
 				EnterOuterAlt(_localctx, 1);
 				{
-				State = 1105; Match(1);
+				State = 1105; Match(CREATE);
 				State = 1107;
 				ErrorHandler.Sync(this);
 				_la = TokenStream.LA(1);
-				if (_la==195) {
+				if (_la==IDENT) {
 					{
-					State = 1106; _localctx.keyword = Match(195);
+					State = 1106; _localctx.keyword = Match(IDENT);
 					}
 				}
 
@@ -425,47 +425,47 @@ namespace com.obnefen.esper.grammar.@internal.generated
 		public CreateSchemaDefContext createSchemaDef()
 		{
 			CreateSchemaDefContext _localctx = new CreateSchemaDefContext(Context, State);
-			EnterRule(_localctx, 104, 52);
+			EnterRule(_localctx, 104, RULE_createSchemaDef);
 			int _la;
 			try
 			{
 				EnterOuterAlt(_localctx, 1);
 				{
-				State = 1111; Match(59);
-				State = 1112; _localctx.name = Match(195);
+				State = 1111; Match(SCHEMA);
+				State = 1112; _localctx.name = Match(IDENT);
 				State = 1114;
 				ErrorHandler.Sync(this);
 				_la = TokenStream.LA(1);
-				if (_la==14) {
+				if (_la==AS) {
 					{
-					State = 1113; Match(14);
+					State = 1113; Match(AS);
 					}
 				}
 
 				State = 1122;
 				ErrorHandler.Sync(this);
 				switch (TokenStream.LA(1)) {
-				case 47:
-				case 164:
-				case 192:
-				case 195:
+				case EVENTS:
+				case STAR:
+				case TICKED_STRING_LITERAL:
+				case IDENT:
 					{
 					State = 1116; variantList();
 					}
 					break;
-				case 144:
+				case LPAREN:
 					{
-					State = 1117; Match(144);
+					State = 1117; Match(LPAREN);
 					State = 1119;
 					ErrorHandler.Sync(this);
 					_la = TokenStream.LA(1);
-					if (_la==47 || _la==192 || _la==195) {
+					if (_la==EVENTS || _la==TICKED_STRING_LITERAL || _la==IDENT) {
 						{
 						State = 1118; createColumnList();
 						}
 					}
 
-					State = 1121; Match(145);
+					State = 1121; Match(RPAREN);
 					}
 					break;
 				default:
@@ -474,7 +474,7 @@ namespace com.obnefen.esper.grammar.@internal.generated
 				State = 1127;
 				ErrorHandler.Sync(this);
 				_la = TokenStream.LA(1);
-				while (_la==195) {
+				while (_la==IDENT) {
 					{
 					{
 					State = 1124; createSchemaQual();
@@ -502,26 +502,26 @@ namespace com.obnefen.esper.grammar.@internal.generated
 		public FafDeleteContext fafDelete()
 		{
 			FafDeleteContext _localctx = new FafDeleteContext(Context, State);
-			EnterRule(_localctx, 106, 53);
+			EnterRule(_localctx, 106, RULE_fafDelete);
 			int _la;
 			try
 			{
 				EnterOuterAlt(_localctx, 1);
 				{
-				State = 1130; Match(78);
-				State = 1131; Match(30);
+				State = 1130; Match(DELETE);
+				State = 1131; Match(FROM);
 				State = 1132; classIdentifier();
 				State = 1136;
 				ErrorHandler.Sync(this);
 				switch (TokenStream.LA(1)) {
-				case 14:
+				case AS:
 					{
-					State = 1133; Match(14);
+					State = 1133; Match(AS);
 					State = 1134; identOrTicked();
 					}
 					break;
-				case 192:
-				case 195:
+				case TICKED_STRING_LITERAL:
+				case IDENT:
 					{
 					State = 1135; identOrTicked();
 					}
@@ -532,9 +532,9 @@ namespace com.obnefen.esper.grammar.@internal.generated
 				State = 1140;
 				ErrorHandler.Sync(this);
 				_la = TokenStream.LA(1);
-				if (_la==13) {
+				if (_la==WHERE) {
 					{
-					State = 1138; Match(13);
+					State = 1138; Match(WHERE);
 					State = 1139; whereClause();
 					}
 				}
@@ -557,12 +557,12 @@ namespace com.obnefen.esper.grammar.@internal.generated
 		public FafUpdateContext fafUpdate()
 		{
 			FafUpdateContext _localctx = new FafUpdateContext(Context, State);
-			EnterRule(_localctx, 108, 54);
+			EnterRule(_localctx, 108, RULE_fafUpdate);
 			try
 			{
 				EnterOuterAlt(_localctx, 1);
 				{
-				State = 1142; Match(112);
+				State = 1142; Match(UPDATE);
 				State = 1143; updateDetails();
 				}
 			}
@@ -582,17 +582,17 @@ namespace com.obnefen.esper.grammar.@internal.generated
 		public FafInsertContext fafInsert()
 		{
 			FafInsertContext _localctx = new FafInsertContext(Context, State);
-			EnterRule(_localctx, 110, 55);
+			EnterRule(_localctx, 110, RULE_fafInsert);
 			try
 			{
 				EnterOuterAlt(_localctx, 1);
 				{
-				State = 1145; Match(50);
+				State = 1145; Match(INSERT);
 				State = 1146; insertIntoExpr();
-				State = 1147; Match(52);
-				State = 1148; Match(144);
+				State = 1147; Match(VALUES);
+				State = 1148; Match(LPAREN);
 				State = 1149; expressionList();
-				State = 1150; Match(145);
+				State = 1150; Match(RPAREN);
 				}
 			}
 			catch (RecognitionException re) {
@@ -611,21 +611,21 @@ namespace com.obnefen.esper.grammar.@internal.generated
 		public CreateDataflowContext createDataflow()
 		{
 			CreateDataflowContext _localctx = new CreateDataflowContext(Context, State);
-			EnterRule(_localctx, 112, 56);
+			EnterRule(_localctx, 112, RULE_createDataflow);
 			int _la;
 			try
 			{
 				EnterOuterAlt(_localctx, 1);
 				{
-				State = 1152; Match(1);
-				State = 1153; Match(131);
-				State = 1154; _localctx.name = Match(195);
+				State = 1152; Match(CREATE);
+				State = 1153; Match(DATAFLOW);
+				State = 1154; _localctx.name = Match(IDENT);
 				State = 1156;
 				ErrorHandler.Sync(this);
 				_la = TokenStream.LA(1);
-				if (_la==14) {
+				if (_la==AS) {
 					{
-					State = 1155; Match(14);
+					State = 1155; Match(AS);
 					}
 				}
 
@@ -648,7 +648,7 @@ namespace com.obnefen.esper.grammar.@internal.generated
 		public GopListContext gopList()
 		{
 			GopListContext _localctx = new GopListContext(Context, State);
-			EnterRule(_localctx, 114, 57);
+			EnterRule(_localctx, 114, RULE_gopList);
 			int _la;
 			try
 			{
@@ -658,7 +658,7 @@ namespace com.obnefen.esper.grammar.@internal.generated
 				State = 1164;
 				ErrorHandler.Sync(this);
 				_la = TokenStream.LA(1);
-				while (_la==1 || _la==24 || _la==187 || _la==195) {
+				while (_la==CREATE || _la==SELECT || _la==ATCHAR || _la==IDENT) {
 					{
 					{
 					State = 1161; gop();
@@ -686,21 +686,21 @@ namespace com.obnefen.esper.grammar.@internal.generated
 		public GopContext gop()
 		{
 			GopContext _localctx = new GopContext(Context, State);
-			EnterRule(_localctx, 116, 58);
+			EnterRule(_localctx, 116, RULE_gop);
 			int _la;
 			try {
 				State = 1194;
 				ErrorHandler.Sync(this);
 				switch (TokenStream.LA(1)) {
-				case 24:
-				case 187:
-				case 195:
+				case SELECT:
+				case ATCHAR:
+				case IDENT:
 					EnterOuterAlt(_localctx, 1);
 					{
 					State = 1170;
 					ErrorHandler.Sync(this);
 					_la = TokenStream.LA(1);
-					while (_la==187) {
+					while (_la==ATCHAR) {
 						{
 						{
 						State = 1167; annotationEnum();
@@ -713,14 +713,14 @@ namespace com.obnefen.esper.grammar.@internal.generated
 					State = 1175;
 					ErrorHandler.Sync(this);
 					switch (TokenStream.LA(1)) {
-					case 24:
+					case SELECT:
 						{
-						State = 1174; _localctx.s = Match(24);
+						State = 1174; _localctx.s = Match(SELECT);
 						}
 						break;
-					case 195:
+					case IDENT:
 						{
-						State = 1173; _localctx.opName = Match(195);
+						State = 1173; _localctx.opName = Match(IDENT);
 						}
 						break;
 					default:
@@ -729,7 +729,7 @@ namespace com.obnefen.esper.grammar.@internal.generated
 					State = 1178;
 					ErrorHandler.Sync(this);
 					_la = TokenStream.LA(1);
-					if (_la==144) {
+					if (_la==LPAREN) {
 						{
 						State = 1177; gopParams();
 						}
@@ -738,17 +738,17 @@ namespace com.obnefen.esper.grammar.@internal.generated
 					State = 1181;
 					ErrorHandler.Sync(this);
 					_la = TokenStream.LA(1);
-					if (_la==139) {
+					if (_la==FOLLOWED_BY) {
 						{
 						State = 1180; gopOut();
 						}
 					}
 
-					State = 1183; Match(148);
+					State = 1183; Match(LCURLY);
 					State = 1185;
 					ErrorHandler.Sync(this);
 					_la = TokenStream.LA(1);
-					if (_la==24 || _la==195) {
+					if (_la==SELECT || _la==IDENT) {
 						{
 						State = 1184; gopDetail();
 						}
@@ -757,20 +757,20 @@ namespace com.obnefen.esper.grammar.@internal.generated
 					State = 1188;
 					ErrorHandler.Sync(this);
 					_la = TokenStream.LA(1);
-					if (_la==151) {
+					if (_la==COMMA) {
 						{
-						State = 1187; Match(151);
+						State = 1187; Match(COMMA);
 						}
 					}
 
-					State = 1190; Match(149);
+					State = 1190; Match(RCURLY);
 					}
 					break;
-				case 1:
+				case CREATE:
 					EnterOuterAlt(_localctx, 2);
 					{
 					State = 1191; createSchemaExpr();
-					State = 1192; Match(151);
+					State = 1192; Match(COMMA);
 					}
 					break;
 				default:
@@ -793,14 +793,14 @@ namespace com.obnefen.esper.grammar.@internal.generated
 		public GopParamsContext gopParams()
 		{
 			GopParamsContext _localctx = new GopParamsContext(Context, State);
-			EnterRule(_localctx, 118, 59);
+			EnterRule(_localctx, 118, RULE_gopParams);
 			try
 			{
 				EnterOuterAlt(_localctx, 1);
 				{
-				State = 1196; Match(144);
+				State = 1196; Match(LPAREN);
 				State = 1197; gopParamsItemList();
-				State = 1198; Match(145);
+				State = 1198; Match(RPAREN);
 				}
 			}
 			catch (RecognitionException re) {
@@ -819,7 +819,7 @@ namespace com.obnefen.esper.grammar.@internal.generated
 		public GopParamsItemListContext gopParamsItemList()
 		{
 			GopParamsItemListContext _localctx = new GopParamsItemListContext(Context, State);
-			EnterRule(_localctx, 120, 60);
+			EnterRule(_localctx, 120, RULE_gopParamsItemList);
 			int _la;
 			try
 			{
@@ -829,10 +829,10 @@ namespace com.obnefen.esper.grammar.@internal.generated
 				State = 1205;
 				ErrorHandler.Sync(this);
 				_la = TokenStream.LA(1);
-				while (_la==151) {
+				while (_la==COMMA) {
 					{
 					{
-					State = 1201; Match(151);
+					State = 1201; Match(COMMA);
 					State = 1202; gopParamsItem();
 					}
 					}
@@ -858,7 +858,7 @@ namespace com.obnefen.esper.grammar.@internal.generated
 		public GopParamsItemContext gopParamsItem()
 		{
 			GopParamsItemContext _localctx = new GopParamsItemContext(Context, State);
-			EnterRule(_localctx, 122, 61);
+			EnterRule(_localctx, 122, RULE_gopParamsItem);
 			int _la;
 			try {
 				EnterOuterAlt(_localctx, 1);
@@ -866,14 +866,14 @@ namespace com.obnefen.esper.grammar.@internal.generated
 				State = 1210;
 				ErrorHandler.Sync(this);
 				switch (TokenStream.LA(1)) {
-				case 47:
-				case 192:
-				case 195:
+				case EVENTS:
+				case TICKED_STRING_LITERAL:
+				case IDENT:
 					{
 					State = 1208; _localctx.n = classIdentifier();
 					}
 					break;
-				case 144:
+				case LPAREN:
 					{
 					State = 1209; gopParamsItemMany();
 					}
@@ -884,7 +884,7 @@ namespace com.obnefen.esper.grammar.@internal.generated
 				State = 1213;
 				ErrorHandler.Sync(this);
 				_la = TokenStream.LA(1);
-				if (_la==14) {
+				if (_la==AS) {
 					{
 					State = 1212; gopParamsItemAs();
 					}
@@ -908,16 +908,16 @@ namespace com.obnefen.esper.grammar.@internal.generated
 		public GopParamsItemManyContext gopParamsItemMany()
 		{
 			GopParamsItemManyContext _localctx = new GopParamsItemManyContext(Context, State);
-			EnterRule(_localctx, 124, 62);
+			EnterRule(_localctx, 124, RULE_gopParamsItemMany);
 			try
 			{
 				EnterOuterAlt(_localctx, 1);
 				{
-				State = 1215; Match(144);
+				State = 1215; Match(LPAREN);
 				State = 1216; classIdentifier();
-				State = 1217; Match(151);
+				State = 1217; Match(COMMA);
 				State = 1218; classIdentifier();
-				State = 1220; Match(145);
+				State = 1220; Match(RPAREN);
 				}
 			}
 			catch (RecognitionException re) {
@@ -936,13 +936,13 @@ namespace com.obnefen.esper.grammar.@internal.generated
 		public GopParamsItemAsContext gopParamsItemAs()
 		{
 			GopParamsItemAsContext _localctx = new GopParamsItemAsContext(Context, State);
-			EnterRule(_localctx, 126, 63);
+			EnterRule(_localctx, 126, RULE_gopParamsItemAs);
 			try
 			{
 				EnterOuterAlt(_localctx, 1);
 				{
-				State = 1222; Match(14);
-				State = 1223; _localctx.a = Match(195);
+				State = 1222; Match(AS);
+				State = 1223; _localctx.a = Match(IDENT);
 				}
 			}
 			catch (RecognitionException re) {

@@ -17,12 +17,12 @@ namespace com.obnefen.esper.grammar.@internal.generated
 				State = 1419;
 				ErrorHandler.Sync(this);
 				_la = TokenStream.LA(1);
-				while (_la==9 || _la==151) {
+				while (_la==AND_EXPR || _la==COMMA) {
 					{
 					{
 					State = 1415;
 					_la = TokenStream.LA(1);
-					if ( !(_la==9 || _la==151) ) {
+					if ( !(_la==AND_EXPR || _la==COMMA) ) {
 					ErrorHandler.RecoverInline(this);
 					}
 					else {
@@ -36,7 +36,7 @@ namespace com.obnefen.esper.grammar.@internal.generated
 					ErrorHandler.Sync(this);
 					_la = TokenStream.LA(1);
 				}
-				State = 1422; Match(30);
+				State = 1422; Match(FROM);
 				State = 1423; eventFilterExpression();
 				State = 1428;
 				ErrorHandler.Sync(this);
@@ -46,9 +46,9 @@ namespace com.obnefen.esper.grammar.@internal.generated
 					State = 1425;
 					ErrorHandler.Sync(this);
 					_la = TokenStream.LA(1);
-					if (_la==14) {
+					if (_la==AS) {
 						{
-						State = 1424; Match(14);
+						State = 1424; Match(AS);
 						}
 					}
 
@@ -78,7 +78,7 @@ namespace com.obnefen.esper.grammar.@internal.generated
 				EnterOuterAlt(_localctx, 1);
 				{
 				State = 1430; libFunctionNoClass();
-				State = 1431; Match(30);
+				State = 1431; Match(FROM);
 				State = 1432; eventFilterExpression();
 				}
 			}
@@ -101,19 +101,19 @@ namespace com.obnefen.esper.grammar.@internal.generated
 			try {
 				EnterOuterAlt(_localctx, 1);
 				{
-				State = 1434; Match(40);
+				State = 1434; Match(GROUP);
 				State = 1436;
 				ErrorHandler.Sync(this);
 				_la = TokenStream.LA(1);
-				if (_la==39) {
+				if (_la==BY) {
 					{
-					State = 1435; Match(39);
+					State = 1435; Match(BY);
 					}
 				}
 
 				State = 1438; expression();
-				State = 1439; Match(14);
-				State = 1440; _localctx.i = Match(195);
+				State = 1439; Match(AS);
+				State = 1440; _localctx.i = Match(IDENT);
 				}
 			}
 			catch (Antlr4.Runtime.RecognitionException re) {
@@ -136,13 +136,13 @@ namespace com.obnefen.esper.grammar.@internal.generated
 				int _alt;
 				EnterOuterAlt(_localctx, 1);
 				{
-				State = 1442; Match(129);
+				State = 1442; Match(INITIATED);
 				State = 1444;
 				ErrorHandler.Sync(this);
 				_la = TokenStream.LA(1);
-				if (_la==39) {
+				if (_la==BY) {
 					{
-					State = 1443; Match(39);
+					State = 1443; Match(BY);
 					}
 				}
 
@@ -154,7 +154,7 @@ namespace com.obnefen.esper.grammar.@internal.generated
 					if ( _alt==1 ) {
 						{
 						{
-						State = 1447; Match(151);
+						State = 1447; Match(COMMA);
 						State = 1448; createContextFilter();
 						}
 						} 
@@ -184,13 +184,13 @@ namespace com.obnefen.esper.grammar.@internal.generated
 			try {
 				EnterOuterAlt(_localctx, 1);
 				{
-				State = 1454; Match(130);
+				State = 1454; Match(TERMINATED);
 				State = 1456;
 				ErrorHandler.Sync(this);
 				_la = TokenStream.LA(1);
-				if (_la==39) {
+				if (_la==BY) {
 					{
-					State = 1455; Match(39);
+					State = 1455; Match(BY);
 					}
 				}
 
@@ -215,7 +215,7 @@ namespace com.obnefen.esper.grammar.@internal.generated
 			try {
 				EnterOuterAlt(_localctx, 1);
 				{
-				State = 1460; _localctx.i = Match(195);
+				State = 1460; _localctx.i = Match(IDENT);
 				State = 1461; columnList();
 				}
 			}
@@ -246,7 +246,7 @@ namespace com.obnefen.esper.grammar.@internal.generated
 					if ( _alt==1 ) {
 						{
 						{
-						State = 1464; Match(151);
+						State = 1464; Match(COMMA);
 						State = 1465; variantListElement();
 						}
 						} 
@@ -276,15 +276,15 @@ namespace com.obnefen.esper.grammar.@internal.generated
 				State = 1473;
 				ErrorHandler.Sync(this);
 				switch (TokenStream.LA(1)) {
-				case 164:
+				case STAR:
 					EnterOuterAlt(_localctx, 1);
 					{
-					State = 1471; Match(164);
+					State = 1471; Match(STAR);
 					}
 					break;
-				case 47:
-				case 192:
-				case 195:
+				case EVENTS:
+				case TICKED_STRING_LITERAL:
+				case IDENT:
 					EnterOuterAlt(_localctx, 2);
 					{
 					State = 1472; classIdentifier();
@@ -313,8 +313,8 @@ namespace com.obnefen.esper.grammar.@internal.generated
 			try {
 				EnterOuterAlt(_localctx, 1);
 				{
-				State = 1475; Match(82);
-				State = 1476; _localctx.i = Match(195);
+				State = 1475; Match(TABLE);
+				State = 1476; _localctx.i = Match(IDENT);
 				}
 				Context.Stop = TokenStream.LT(-1);
 			}
@@ -342,44 +342,44 @@ namespace com.obnefen.esper.grammar.@internal.generated
 				State = 1481;
 				ErrorHandler.Sync(this);
 				switch (TokenStream.LA(1)) {
-				case 57:
+				case ISTREAM:
 					{
-					State = 1478; _localctx.i = Match(57);
+					State = 1478; _localctx.i = Match(ISTREAM);
 					}
 					break;
-				case 56:
+				case RSTREAM:
 					{
-					State = 1479; _localctx.r = Match(56);
+					State = 1479; _localctx.r = Match(RSTREAM);
 					}
 					break;
-				case 58:
+				case IRSTREAM:
 					{
-					State = 1480; _localctx.ir = Match(58);
+					State = 1480; _localctx.ir = Match(IRSTREAM);
 					}
 					break;
-				case 51:
+				case INTO:
 					break;
 				default:
 					break;
 				}
-				State = 1483; Match(51);
+				State = 1483; Match(INTO);
 				State = 1484; classIdentifier();
 				State = 1490;
 				ErrorHandler.Sync(this);
 				_la = TokenStream.LA(1);
-				if (_la==144) {
+				if (_la==LPAREN) {
 					{
-					State = 1485; Match(144);
+					State = 1485; Match(LPAREN);
 					State = 1487;
 					ErrorHandler.Sync(this);
 					_la = TokenStream.LA(1);
-					if (_la==195) {
+					if (_la==IDENT) {
 						{
 						State = 1486; columnList();
 						}
 					}
 
-					State = 1489; Match(145);
+					State = 1489; Match(RPAREN);
 					}
 				}
 
@@ -406,7 +406,7 @@ namespace com.obnefen.esper.grammar.@internal.generated
 				int _alt;
 				EnterOuterAlt(_localctx, 1);
 				{
-				State = 1492; Match(195);
+				State = 1492; Match(IDENT);
 				State = 1497;
 				ErrorHandler.Sync(this);
 				_alt = Interpreter.AdaptivePredict(TokenStream,169,Context);
@@ -414,8 +414,8 @@ namespace com.obnefen.esper.grammar.@internal.generated
 					if ( _alt==1 ) {
 						{
 						{
-						State = 1493; Match(151);
-						State = 1494; Match(195);
+						State = 1493; Match(COMMA);
+						State = 1494; Match(IDENT);
 						}
 						} 
 					}
@@ -449,25 +449,25 @@ namespace com.obnefen.esper.grammar.@internal.generated
 				ErrorHandler.Sync(this);
 				switch (TokenStream.LA(1)) {
 				case Eof:
-				case 13:
-				case 40:
-				case 41:
-				case 46:
-				case 53:
-				case 110:
-				case 113:
-				case 120:
-				case 145:
-				case 151:
+				case WHERE:
+				case GROUP:
+				case HAVING:
+				case OUTPUT:
+				case ORDER:
+				case ROW_LIMIT_EXPR:
+				case MATCH_RECOGNIZE:
+				case FOR:
+				case RPAREN:
+				case COMMA:
 					{
 					State = 1501; regularJoin();
 					}
 					break;
-				case 32:
-				case 33:
-				case 34:
-				case 35:
-				case 36:
+				case INNER:
+				case JOIN:
+				case LEFT:
+				case RIGHT:
+				case FULL:
 					{
 					State = 1502; outerJoinList();
 					}
@@ -501,10 +501,10 @@ namespace com.obnefen.esper.grammar.@internal.generated
 				State = 1509;
 				ErrorHandler.Sync(this);
 				_la = TokenStream.LA(1);
-				while (_la==151) {
+				while (_la==COMMA) {
 					{
 					{
-					State = 1505; Match(151);
+					State = 1505; Match(COMMA);
 					State = 1506; streamExpression();
 					}
 					}
@@ -572,59 +572,59 @@ namespace com.obnefen.esper.grammar.@internal.generated
 				State = 1528;
 				ErrorHandler.Sync(this);
 				switch (TokenStream.LA(1)) {
-				case 33:
-				case 34:
-				case 35:
-				case 36:
+				case JOIN:
+				case LEFT:
+				case RIGHT:
+				case FULL:
 					{
 					{
 					State = 1525;
 					ErrorHandler.Sync(this);
 					_la = TokenStream.LA(1);
-					if (_la==34 || _la==35 || _la==36) {
+					if (_la==LEFT || _la==RIGHT || _la==FULL) {
 						{
 						State = 1522;
 						ErrorHandler.Sync(this);
 						switch (TokenStream.LA(1)) {
-						case 34:
+						case LEFT:
 							{
-							State = 1519; _localctx.tl = Match(34);
+							State = 1519; _localctx.tl = Match(LEFT);
 							}
 							break;
-						case 35:
+						case RIGHT:
 							{
-							State = 1520; _localctx.tr = Match(35);
+							State = 1520; _localctx.tr = Match(RIGHT);
 							}
 							break;
-						case 36:
+						case FULL:
 							{
-							State = 1521; _localctx.tf = Match(36);
+							State = 1521; _localctx.tf = Match(FULL);
 							}
 							break;
 						default:
 							throw new Antlr4.Runtime.NoViableAltException(this);
 						}
-						State = 1524; Match(31);
+						State = 1524; Match(OUTER);
 						}
 					}
 
 					}
 					}
 					break;
-				case 32:
+				case INNER:
 					{
-					State = 1527; _localctx.i = Match(32);
+					State = 1527; _localctx.i = Match(INNER);
 					}
 					break;
 				default:
 					throw new Antlr4.Runtime.NoViableAltException(this);
 				}
-				State = 1530; Match(33);
+				State = 1530; Match(JOIN);
 				State = 1531; streamExpression();
 				State = 1533;
 				ErrorHandler.Sync(this);
 				_la = TokenStream.LA(1);
-				if (_la==37) {
+				if (_la==ON) {
 					{
 					State = 1532; outerJoinIdent();
 					}
@@ -653,15 +653,15 @@ namespace com.obnefen.esper.grammar.@internal.generated
 			try {
 				EnterOuterAlt(_localctx, 1);
 				{
-				State = 1535; Match(37);
+				State = 1535; Match(ON);
 				State = 1536; outerJoinIdentPair();
 				State = 1541;
 				ErrorHandler.Sync(this);
 				_la = TokenStream.LA(1);
-				while (_la==9) {
+				while (_la==AND_EXPR) {
 					{
 					{
-					State = 1537; Match(9);
+					State = 1537; Match(AND_EXPR);
 					State = 1538; outerJoinIdentPair();
 					}
 					}
@@ -690,7 +690,7 @@ namespace com.obnefen.esper.grammar.@internal.generated
 				EnterOuterAlt(_localctx, 1);
 				{
 				State = 1544; eventProperty();
-				State = 1545; Match(141);
+				State = 1545; Match(EQUALS);
 				State = 1546; eventProperty();
 				}
 			}
@@ -743,26 +743,26 @@ namespace com.obnefen.esper.grammar.@internal.generated
 				switch ( Interpreter.AdaptivePredict(TokenStream,178,Context) ) {
 				case 1:
 					{
-					State = 1550; _localctx.s = Match(56);
+					State = 1550; _localctx.s = Match(RSTREAM);
 					}
 					break;
 				case 2:
 					{
-					State = 1551; _localctx.s = Match(57);
+					State = 1551; _localctx.s = Match(ISTREAM);
 					}
 					break;
 				case 3:
 					{
-					State = 1552; _localctx.s = Match(58);
+					State = 1552; _localctx.s = Match(IRSTREAM);
 					}
 					break;
 				}
 				State = 1556;
 				ErrorHandler.Sync(this);
 				_la = TokenStream.LA(1);
-				if (_la==42) {
+				if (_la==DISTINCT) {
 					{
-					State = 1555; _localctx.d = Match(42);
+					State = 1555; _localctx.d = Match(DISTINCT);
 					}
 				}
 
@@ -794,10 +794,10 @@ namespace com.obnefen.esper.grammar.@internal.generated
 				State = 1565;
 				ErrorHandler.Sync(this);
 				_la = TokenStream.LA(1);
-				while (_la==151) {
+				while (_la==COMMA) {
 					{
 					{
-					State = 1561; Match(151);
+					State = 1561; Match(COMMA);
 					State = 1562; selectionListElement();
 					}
 					}

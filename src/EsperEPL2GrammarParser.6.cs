@@ -15,12 +15,12 @@ namespace com.obnefen.esper.grammar.@internal.generated
         {
             public ITerminalNode[] COMMA()
             {
-                return GetTokens(151);
+                return GetTokens(EsperEPL2GrammarParser.COMMA);
             }
 
             public ITerminalNode COMMA(int i)
             {
-                return GetToken(151, i);
+                return GetToken(EsperEPL2GrammarParser.COMMA, i);
             }
 
             public CreateContextDetailContext(ParserRuleContext parent, int invokingState)
@@ -30,7 +30,7 @@ namespace com.obnefen.esper.grammar.@internal.generated
 
             public override int RuleIndex
             {
-                get { return 73; }
+                get { return RULE_createContextDetail; }
             }
 
             public override void EnterRule(IParseTreeListener listener)
@@ -59,7 +59,7 @@ namespace com.obnefen.esper.grammar.@internal.generated
 
             public ITerminalNode CONTEXT()
             {
-                return GetToken(128, 0);
+                return GetToken(EsperEPL2GrammarParser.CONTEXT, 0);
             }
 
             public CreateContextChoiceContext createContextChoice()
@@ -69,12 +69,12 @@ namespace com.obnefen.esper.grammar.@internal.generated
 
             public ITerminalNode IDENT()
             {
-                return GetToken(195, 0);
+                return GetToken(EsperEPL2GrammarParser.IDENT, 0);
             }
 
             public ITerminalNode AS()
             {
-                return GetToken(14, 0);
+                return GetToken(EsperEPL2GrammarParser.AS, 0);
             }
 
             public ContextContextNestedContext(ParserRuleContext parent, int invokingState)
@@ -84,7 +84,7 @@ namespace com.obnefen.esper.grammar.@internal.generated
 
             public override int RuleIndex
             {
-                get { return 74; }
+                get { return RULE_contextContextNested; }
             }
 
             public override void EnterRule(IParseTreeListener listener)
@@ -117,22 +117,22 @@ namespace com.obnefen.esper.grammar.@internal.generated
 
             public ITerminalNode START()
             {
-                return GetToken(127, 0);
+                return GetToken(EsperEPL2GrammarParser.START, 0);
             }
 
             public ITerminalNode ATCHAR()
             {
-                return GetToken(187, 0);
+                return GetToken(EsperEPL2GrammarParser.ATCHAR, 0);
             }
 
             public ITerminalNode[] IDENT()
             {
-                return GetTokens(195);
+                return GetTokens(EsperEPL2GrammarParser.IDENT);
             }
 
             public ITerminalNode IDENT(int i)
             {
-                return GetToken(195, i);
+                return GetToken(EsperEPL2GrammarParser.IDENT, i);
             }
 
             public CreateContextRangePointContext[] createContextRangePoint()
@@ -147,22 +147,22 @@ namespace com.obnefen.esper.grammar.@internal.generated
 
             public ITerminalNode END()
             {
-                return GetToken(29, 0);
+                return GetToken(EsperEPL2GrammarParser.END, 0);
             }
 
             public ITerminalNode INITIATED()
             {
-                return GetToken(129, 0);
+                return GetToken(EsperEPL2GrammarParser.INITIATED, 0);
             }
 
             public ITerminalNode[] BY()
             {
-                return GetTokens(39);
+                return GetTokens(EsperEPL2GrammarParser.BY);
             }
 
             public ITerminalNode BY(int i)
             {
-                return GetToken(39, i);
+                return GetToken(EsperEPL2GrammarParser.BY, i);
             }
 
             public CreateContextDistinctContext createContextDistinct()
@@ -172,17 +172,17 @@ namespace com.obnefen.esper.grammar.@internal.generated
 
             public ITerminalNode AND_EXPR()
             {
-                return GetToken(9, 0);
+                return GetToken(EsperEPL2GrammarParser.AND_EXPR, 0);
             }
 
             public ITerminalNode TERMINATED()
             {
-                return GetToken(130, 0);
+                return GetToken(EsperEPL2GrammarParser.TERMINATED, 0);
             }
 
             public ITerminalNode PARTITION()
             {
-                return GetToken(117, 0);
+                return GetToken(EsperEPL2GrammarParser.PARTITION, 0);
             }
 
             public CreateContextPartitionItemContext[] createContextPartitionItem()
@@ -197,12 +197,12 @@ namespace com.obnefen.esper.grammar.@internal.generated
 
             public ITerminalNode[] COMMA()
             {
-                return GetTokens(151);
+                return GetTokens(EsperEPL2GrammarParser.COMMA);
             }
 
             public ITerminalNode COMMA(int i)
             {
-                return GetToken(151, i);
+                return GetToken(EsperEPL2GrammarParser.COMMA, i);
             }
 
             public CreateContextPartitionInitContext createContextPartitionInit()
@@ -227,7 +227,7 @@ namespace com.obnefen.esper.grammar.@internal.generated
 
             public ITerminalNode FROM()
             {
-                return GetToken(30, 0);
+                return GetToken(EsperEPL2GrammarParser.FROM, 0);
             }
 
             public EventFilterExpressionContext eventFilterExpression()
@@ -237,7 +237,7 @@ namespace com.obnefen.esper.grammar.@internal.generated
 
             public ITerminalNode COALESCE()
             {
-                return GetToken(19, 0);
+                return GetToken(EsperEPL2GrammarParser.COALESCE, 0);
             }
 
             public CreateContextCoalesceItemContext[] createContextCoalesceItem()
@@ -262,7 +262,7 @@ namespace com.obnefen.esper.grammar.@internal.generated
 
             public override int RuleIndex
             {
-                get { return 75; }
+                get { return RULE_createContextChoice; }
             }
 
             public override void EnterRule(IParseTreeListener listener)
@@ -289,17 +289,17 @@ namespace com.obnefen.esper.grammar.@internal.generated
         {
             public ITerminalNode DISTINCT()
             {
-                return GetToken(42, 0);
+                return GetToken(EsperEPL2GrammarParser.DISTINCT, 0);
             }
 
             public ITerminalNode LPAREN()
             {
-                return GetToken(144, 0);
+                return GetToken(EsperEPL2GrammarParser.LPAREN, 0);
             }
 
             public ITerminalNode RPAREN()
             {
-                return GetToken(145, 0);
+                return GetToken(EsperEPL2GrammarParser.RPAREN, 0);
             }
 
             public ExpressionListContext expressionList()
@@ -314,7 +314,7 @@ namespace com.obnefen.esper.grammar.@internal.generated
 
             public override int RuleIndex
             {
-                get { return 76; }
+                get { return RULE_createContextDistinct; }
             }
 
             public override void EnterRule(IParseTreeListener listener)
@@ -353,12 +353,12 @@ namespace com.obnefen.esper.grammar.@internal.generated
 
             public ITerminalNode ATCHAR()
             {
-                return GetToken(187, 0);
+                return GetToken(EsperEPL2GrammarParser.ATCHAR, 0);
             }
 
             public ITerminalNode IDENT()
             {
-                return GetToken(195, 0);
+                return GetToken(EsperEPL2GrammarParser.IDENT, 0);
             }
 
             public CrontabLimitParameterSetContext crontabLimitParameterSet()
@@ -368,7 +368,7 @@ namespace com.obnefen.esper.grammar.@internal.generated
 
             public ITerminalNode AFTER()
             {
-                return GetToken(119, 0);
+                return GetToken(EsperEPL2GrammarParser.AFTER, 0);
             }
 
             public TimePeriodContext timePeriod()
@@ -383,7 +383,7 @@ namespace com.obnefen.esper.grammar.@internal.generated
 
             public override int RuleIndex
             {
-                get { return 77; }
+                get { return RULE_createContextRangePoint; }
             }
 
             public override void EnterRule(IParseTreeListener listener)
@@ -417,12 +417,12 @@ namespace com.obnefen.esper.grammar.@internal.generated
 
             public ITerminalNode IDENT()
             {
-                return GetToken(195, 0);
+                return GetToken(EsperEPL2GrammarParser.IDENT, 0);
             }
 
             public ITerminalNode AS()
             {
-                return GetToken(14, 0);
+                return GetToken(EsperEPL2GrammarParser.AS, 0);
             }
 
             public CreateContextFilterContext(ParserRuleContext parent, int invokingState)
@@ -432,7 +432,7 @@ namespace com.obnefen.esper.grammar.@internal.generated
 
             public override int RuleIndex
             {
-                get { return 78; }
+                get { return RULE_createContextFilter; }
             }
 
             public override void EnterRule(IParseTreeListener listener)
@@ -469,7 +469,7 @@ namespace com.obnefen.esper.grammar.@internal.generated
 
             public ITerminalNode FROM()
             {
-                return GetToken(30, 0);
+                return GetToken(EsperEPL2GrammarParser.FROM, 0);
             }
 
             public EventFilterExpressionContext eventFilterExpression()
@@ -484,27 +484,27 @@ namespace com.obnefen.esper.grammar.@internal.generated
 
             public ITerminalNode[] AND_EXPR()
             {
-                return GetTokens(9);
+                return GetTokens(EsperEPL2GrammarParser.AND_EXPR);
             }
 
             public ITerminalNode AND_EXPR(int i)
             {
-                return GetToken(9, i);
+                return GetToken(EsperEPL2GrammarParser.AND_EXPR, i);
             }
 
             public ITerminalNode[] COMMA()
             {
-                return GetTokens(151);
+                return GetTokens(EsperEPL2GrammarParser.COMMA);
             }
 
             public ITerminalNode COMMA(int i)
             {
-                return GetToken(151, i);
+                return GetToken(EsperEPL2GrammarParser.COMMA, i);
             }
 
             public ITerminalNode AS()
             {
-                return GetToken(14, 0);
+                return GetToken(EsperEPL2GrammarParser.AS, 0);
             }
 
             public CreateContextPartitionItemContext(ParserRuleContext parent, int invokingState)
@@ -514,7 +514,7 @@ namespace com.obnefen.esper.grammar.@internal.generated
 
             public override int RuleIndex
             {
-                get { return 79; }
+                get { return RULE_createContextPartitionItem; }
             }
 
             public override void EnterRule(IParseTreeListener listener)
@@ -546,7 +546,7 @@ namespace com.obnefen.esper.grammar.@internal.generated
 
             public ITerminalNode FROM()
             {
-                return GetToken(30, 0);
+                return GetToken(EsperEPL2GrammarParser.FROM, 0);
             }
 
             public EventFilterExpressionContext eventFilterExpression()
@@ -561,7 +561,7 @@ namespace com.obnefen.esper.grammar.@internal.generated
 
             public override int RuleIndex
             {
-                get { return 80; }
+                get { return RULE_createContextCoalesceItem; }
             }
 
             public override void EnterRule(IParseTreeListener listener)
@@ -590,7 +590,7 @@ namespace com.obnefen.esper.grammar.@internal.generated
 
             public ITerminalNode GROUP()
             {
-                return GetToken(40, 0);
+                return GetToken(EsperEPL2GrammarParser.GROUP, 0);
             }
 
             public ExpressionContext expression()
@@ -600,17 +600,17 @@ namespace com.obnefen.esper.grammar.@internal.generated
 
             public ITerminalNode AS()
             {
-                return GetToken(14, 0);
+                return GetToken(EsperEPL2GrammarParser.AS, 0);
             }
 
             public ITerminalNode IDENT()
             {
-                return GetToken(195, 0);
+                return GetToken(EsperEPL2GrammarParser.IDENT, 0);
             }
 
             public ITerminalNode BY()
             {
-                return GetToken(39, 0);
+                return GetToken(EsperEPL2GrammarParser.BY, 0);
             }
 
             public CreateContextGroupItemContext(ParserRuleContext parent, int invokingState)
@@ -620,7 +620,7 @@ namespace com.obnefen.esper.grammar.@internal.generated
 
             public override int RuleIndex
             {
-                get { return 81; }
+                get { return RULE_createContextGroupItem; }
             }
 
             public override void EnterRule(IParseTreeListener listener)
@@ -647,7 +647,7 @@ namespace com.obnefen.esper.grammar.@internal.generated
         {
             public ITerminalNode INITIATED()
             {
-                return GetToken(129, 0);
+                return GetToken(EsperEPL2GrammarParser.INITIATED, 0);
             }
 
             public CreateContextFilterContext[] createContextFilter()
@@ -662,17 +662,17 @@ namespace com.obnefen.esper.grammar.@internal.generated
 
             public ITerminalNode BY()
             {
-                return GetToken(39, 0);
+                return GetToken(EsperEPL2GrammarParser.BY, 0);
             }
 
             public ITerminalNode[] COMMA()
             {
-                return GetTokens(151);
+                return GetTokens(EsperEPL2GrammarParser.COMMA);
             }
 
             public ITerminalNode COMMA(int i)
             {
-                return GetToken(151, i);
+                return GetToken(EsperEPL2GrammarParser.COMMA, i);
             }
 
             public CreateContextPartitionInitContext(ParserRuleContext parent, int invokingState)
@@ -682,7 +682,7 @@ namespace com.obnefen.esper.grammar.@internal.generated
 
             public override int RuleIndex
             {
-                get { return 82; }
+                get { return RULE_createContextPartitionInit; }
             }
 
             public override void EnterRule(IParseTreeListener listener)
@@ -709,7 +709,7 @@ namespace com.obnefen.esper.grammar.@internal.generated
         {
             public ITerminalNode TERMINATED()
             {
-                return GetToken(130, 0);
+                return GetToken(EsperEPL2GrammarParser.TERMINATED, 0);
             }
 
             public CreateContextRangePointContext createContextRangePoint()
@@ -719,7 +719,7 @@ namespace com.obnefen.esper.grammar.@internal.generated
 
             public ITerminalNode BY()
             {
-                return GetToken(39, 0);
+                return GetToken(EsperEPL2GrammarParser.BY, 0);
             }
 
             public CreateContextPartitionTermContext(ParserRuleContext parent, int invokingState)
@@ -729,7 +729,7 @@ namespace com.obnefen.esper.grammar.@internal.generated
 
             public override int RuleIndex
             {
-                get { return 83; }
+                get { return RULE_createContextPartitionTerm; }
             }
 
             public override void EnterRule(IParseTreeListener listener)
@@ -763,7 +763,7 @@ namespace com.obnefen.esper.grammar.@internal.generated
 
             public ITerminalNode IDENT()
             {
-                return GetToken(195, 0);
+                return GetToken(EsperEPL2GrammarParser.IDENT, 0);
             }
 
             public CreateSchemaQualContext(ParserRuleContext parent, int invokingState)
@@ -773,7 +773,7 @@ namespace com.obnefen.esper.grammar.@internal.generated
 
             public override int RuleIndex
             {
-                get { return 84; }
+                get { return RULE_createSchemaQual; }
             }
 
             public override void EnterRule(IParseTreeListener listener)
@@ -810,12 +810,12 @@ namespace com.obnefen.esper.grammar.@internal.generated
 
             public ITerminalNode[] COMMA()
             {
-                return GetTokens(151);
+                return GetTokens(EsperEPL2GrammarParser.COMMA);
             }
 
             public ITerminalNode COMMA(int i)
             {
-                return GetToken(151, i);
+                return GetToken(EsperEPL2GrammarParser.COMMA, i);
             }
 
             public VariantListContext(ParserRuleContext parent, int invokingState)
@@ -825,7 +825,7 @@ namespace com.obnefen.esper.grammar.@internal.generated
 
             public override int RuleIndex
             {
-                get { return 85; }
+                get { return RULE_variantList; }
             }
 
             public override void EnterRule(IParseTreeListener listener)
@@ -852,7 +852,7 @@ namespace com.obnefen.esper.grammar.@internal.generated
         {
             public ITerminalNode STAR()
             {
-                return GetToken(164, 0);
+                return GetToken(EsperEPL2GrammarParser.STAR, 0);
             }
 
             public ClassIdentifierContext classIdentifier()
@@ -867,7 +867,7 @@ namespace com.obnefen.esper.grammar.@internal.generated
 
             public override int RuleIndex
             {
-                get { return 86; }
+                get { return RULE_variantListElement; }
             }
 
             public override void EnterRule(IParseTreeListener listener)
@@ -896,12 +896,12 @@ namespace com.obnefen.esper.grammar.@internal.generated
 
             public ITerminalNode TABLE()
             {
-                return GetToken(82, 0);
+                return GetToken(EsperEPL2GrammarParser.TABLE, 0);
             }
 
             public ITerminalNode IDENT()
             {
-                return GetToken(195, 0);
+                return GetToken(EsperEPL2GrammarParser.IDENT, 0);
             }
 
             public IntoTableExprContext(ParserRuleContext parent, int invokingState)
@@ -911,7 +911,7 @@ namespace com.obnefen.esper.grammar.@internal.generated
 
             public override int RuleIndex
             {
-                get { return 87; }
+                get { return RULE_intoTableExpr; }
             }
 
             public override void EnterRule(IParseTreeListener listener)

@@ -241,7 +241,7 @@ public partial class EsperEPL2GrammarParser : Parser {
 				State = 1265; Match(SELECT);
 				State = 1266;
 				_la = TokenStream.LA(1);
-				if ( !(_la==141 || _la==150) ) {
+				if ( !(_la==EQUALS || _la==COLON) ) {
 				ErrorHandler.RecoverInline(this);
 				}
 				else {
@@ -259,7 +259,7 @@ public partial class EsperEPL2GrammarParser : Parser {
 				State = 1271; _localctx.n = Match(IDENT);
 				State = 1272;
 				_la = TokenStream.LA(1);
-				if ( !(_la==141 || _la==150) ) {
+				if ( !(_la==EQUALS || _la==COLON) ) {
 				ErrorHandler.RecoverInline(this);
 				}
 				else {
@@ -367,10 +367,10 @@ public partial class EsperEPL2GrammarParser : Parser {
 			State = 1302;
 			ErrorHandler.Sync(this);
 			switch (TokenStream.LA(1)) {
-			case 19:
+			case COALESCE:
 			case GROUP:
 			case PARTITION:
-			case 127:
+			case START:
 			case INITIATED:
 				EnterOuterAlt(_localctx, 1);
 				{
@@ -457,10 +457,10 @@ public partial class EsperEPL2GrammarParser : Parser {
 			State = 1387;
 			ErrorHandler.Sync(this);
 			switch (TokenStream.LA(1)) {
-			case 127:
+			case START:
 				EnterOuterAlt(_localctx, 1);
 				{
-				State = 1311; Match(127);
+				State = 1311; Match(START);
 				State = 1315;
 				ErrorHandler.Sync(this);
 				switch (TokenStream.LA(1)) {
@@ -472,7 +472,7 @@ public partial class EsperEPL2GrammarParser : Parser {
 					break;
 				case EVENTS:
 				case PATTERN:
-				case 119:
+				case AFTER:
 				case LPAREN:
 				case TICKED_STRING_LITERAL:
 				case IDENT:
@@ -486,9 +486,9 @@ public partial class EsperEPL2GrammarParser : Parser {
 				State = 1319;
 				ErrorHandler.Sync(this);
 				_la = TokenStream.LA(1);
-				if (_la==29) {
+				if (_la==END) {
 					{
-					State = 1317; Match(29);
+					State = 1317; Match(END);
 					State = 1318; _localctx.r2 = createContextRangePoint();
 					}
 				}
@@ -502,9 +502,9 @@ public partial class EsperEPL2GrammarParser : Parser {
 				State = 1323;
 				ErrorHandler.Sync(this);
 				_la = TokenStream.LA(1);
-				if (_la==39) {
+				if (_la==BY) {
 					{
-					State = 1322; Match(39);
+					State = 1322; Match(BY);
 					}
 				}
 
@@ -538,9 +538,9 @@ public partial class EsperEPL2GrammarParser : Parser {
 					State = 1336;
 					ErrorHandler.Sync(this);
 					_la = TokenStream.LA(1);
-					if (_la==39) {
+					if (_la==BY) {
 						{
-						State = 1335; Match(39);
+						State = 1335; Match(BY);
 						}
 					}
 
@@ -557,9 +557,9 @@ public partial class EsperEPL2GrammarParser : Parser {
 				State = 1343;
 				ErrorHandler.Sync(this);
 				_la = TokenStream.LA(1);
-				if (_la==39) {
+				if (_la==BY) {
 					{
-					State = 1342; Match(39);
+					State = 1342; Match(BY);
 					}
 				}
 
@@ -622,16 +622,16 @@ public partial class EsperEPL2GrammarParser : Parser {
 				State = 1368; eventFilterExpression();
 				}
 				break;
-			case 19:
+			case COALESCE:
 				EnterOuterAlt(_localctx, 5);
 				{
-				State = 1370; Match(19);
+				State = 1370; Match(COALESCE);
 				State = 1372;
 				ErrorHandler.Sync(this);
 				_la = TokenStream.LA(1);
-				if (_la==39) {
+				if (_la==BY) {
 					{
-					State = 1371; Match(39);
+					State = 1371; Match(BY);
 					}
 				}
 
@@ -750,10 +750,10 @@ public partial class EsperEPL2GrammarParser : Parser {
 				State = 1402; crontabLimitParameterSet();
 				}
 				break;
-			case 119:
+			case AFTER:
 				EnterOuterAlt(_localctx, 4);
 				{
-				State = 1403; Match(119);
+				State = 1403; Match(AFTER);
 				State = 1404; timePeriod();
 				}
 				break;
