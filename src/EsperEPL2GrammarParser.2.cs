@@ -3,17 +3,8 @@ namespace com.obnefen.esper.grammar.@internal.generated
 	using Antlr4.Runtime;
 	using Antlr4.Runtime.Atn;
 	using Antlr4.Runtime.Misc;
-	using ArrayList = System.Collections.ArrayList;
 	using DFA = Antlr4.Runtime.Dfa.DFA;
-	using IEnumerator = System.Collections.IEnumerator;
-	using ITokenStream = Antlr4.Runtime.ITokenStream;
 	using NoViableAltException = Antlr4.Runtime.NoViableAltException;
-	using RuleContext = Antlr4.Runtime.RuleContext;
-	using DecisionState = Antlr4.Runtime.Atn.DecisionState;
-	using IToken = Antlr4.Runtime.IToken;
-	using IWritableToken = Antlr4.Runtime.IWritableToken;
-	using LexerNoViableAltException = Antlr4.Runtime.LexerNoViableAltException;
-	using ParserATNSimulator = Antlr4.Runtime.Atn.ParserATNSimulator;
 	using RecognitionException = Antlr4.Runtime.RecognitionException;
 
 	public partial class EsperEPL2GrammarParser : Parser

@@ -1,4 +1,3 @@
-using ANTLR = global::Antlr4.Runtime;
 using Antlr4.Runtime.Misc;
 using DFA = global::Antlr4.Runtime.Dfa.DFA;
 

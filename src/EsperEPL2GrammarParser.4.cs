@@ -1,11 +1,8 @@
 using System;
-using System.CodeDom.Compiler;
-using System.Runtime.CompilerServices;
 using Antlr4.Runtime;
 using Antlr4.Runtime.Atn;
 using Antlr4.Runtime.Misc;
 using DFA = Antlr4.Runtime.Dfa.DFA;
-using Console = System.Console;
 
 namespace com.obnefen.esper.grammar.@internal.generated {
 public partial class EsperEPL2GrammarParser : Parser {

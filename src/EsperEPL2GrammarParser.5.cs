@@ -1,18 +1,10 @@
-using System.Threading;
 using Antlr4.Runtime;
 using Antlr4.Runtime.Atn;
 using Antlr4.Runtime.Misc;
 using DFA = Antlr4.Runtime.Dfa.DFA;
-using Interlocked = System.Threading.Interlocked;
-using Hashtable = System.Collections.Hashtable;
 
 namespace com.obnefen.esper.grammar.@internal.generated
 {
-    using System.CodeDom.Compiler;
-
-
-
-    using State = Antlr4.Runtime.Atn.ATNState;
 
     /// <summary>
     /// Ast Generating Parser Class

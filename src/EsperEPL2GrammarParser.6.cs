@@ -1,4 +1,3 @@
-using System.CodeDom.Compiler;
 
 using Antlr4.Runtime;
 using Antlr4.Runtime.Atn;

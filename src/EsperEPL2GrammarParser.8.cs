@@ -5,7 +5,6 @@ using DFA = Antlr4.Runtime.Dfa.DFA;
 
 namespace com.obnefen.esper.grammar.@internal.generated
 {
-    using System.CodeDom.Compiler;
 
     public partial class EsperEPL2GrammarParser : Parser
     {

@@ -4,22 +4,10 @@ namespace com.obnefen.esper.grammar.@internal.generated
     using System.IO;
     using Antlr4.Runtime.Tree;
 
-    using TokenStream = Antlr4.Runtime.ITokenStream;
-    using RuleContext = Antlr4.Runtime.RuleContext;
     using Parser = Antlr4.Runtime.Parser;
     using IToken = Antlr4.Runtime.IToken;
-    using OrdinaryToken = Antlr4.Runtime.CommonToken;
-    using IntervalSet = Antlr4.Runtime.Misc.IntervalSet;
-    using TextWriter = System.IO.TextWriter;
-    using TerminalNode = Antlr4.Runtime.Tree.ITerminalNode;
     using IParseTreeListener = Antlr4.Runtime.Tree.IParseTreeListener;
-    using ParseTreeVisitor = Antlr4.Runtime.Tree.AbstractParseTreeVisitor<object>;
     using ParserRuleContext = Antlr4.Runtime.ParserRuleContext;
-    using IParseTreeVisitor_IT = Antlr4.Runtime.Tree.IParseTreeVisitor<object>;
-    using NoViableAltException = Antlr4.Runtime.NoViableAltException;
-    using FailedPredicateException = Antlr4.Runtime.FailedPredicateException;
-    using NotNull = Antlr4.Runtime.Misc.NotNullAttribute;
-    using Nullable = Antlr4.Runtime.Misc.NullableAttribute;
     using ITerminalNode = Antlr4.Runtime.Tree.ITerminalNode;
 
     public partial class EsperEPL2GrammarParser : Parser

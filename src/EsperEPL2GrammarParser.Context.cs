@@ -1,10 +1,8 @@
-using System.CodeDom.Compiler;
 using Antlr4.Runtime;
 using Antlr4.Runtime.Atn;
 using Antlr4.Runtime.Misc;
 using Antlr4.Runtime.Tree;
 using DFA = Antlr4.Runtime.Dfa.DFA;
-using DecisionInfo = Antlr4.Runtime.Atn.DecisionInfo;
 using IToken = Antlr4.Runtime.IToken;
 
 namespace com.obnefen.esper.grammar.@internal.generated

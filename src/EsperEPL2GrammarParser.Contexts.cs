@@ -5,16 +5,8 @@ namespace com.obnefen.esper.grammar.@internal.generated
     using Antlr4.Runtime.Tree;
     using IToken = Antlr4.Runtime.IToken;
     using DFA = Antlr4.Runtime.Dfa.DFA;
-    using System.Diagnostics.CodeAnalysis;
-
 
     using Antlr4.Runtime.Atn;
-    using Antlr4.Runtime.Misc;
-    using Antlr4.Runtime.Sharpen;
-    using CommonToken = Antlr4.Runtime.CommonToken;
-
-
-
 
 public partial class EsperEPL2GrammarParser : Antlr4.Runtime.Parser
 {

@@ -5,7 +5,6 @@ using Antlr4.Runtime.Atn;
 using Antlr4.Runtime.Misc;
 using Antlr4.Runtime.Tree;
 using DFA = Antlr4.Runtime.Dfa.DFA;
-using Antlr4.Runtime.Sharpen;
 using System.CodeDom.Compiler;
 
 namespace com.obnefen.esper.grammar.@internal.generated

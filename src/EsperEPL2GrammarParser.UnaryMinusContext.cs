@@ -6,10 +6,7 @@ using DFA = Antlr4.Runtime.Dfa.DFA;
 
 namespace com.obnefen.esper.grammar.@internal.generated
 {
-    using System.CodeDom.Compiler;
     using System.Diagnostics;
-    using System.Runtime.CompilerServices;
-    using ConditionalAttribute = System.Diagnostics.ConditionalAttribute;
 
     public partial class EsperEPL2GrammarParser
     {

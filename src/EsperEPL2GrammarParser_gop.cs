@@ -4,14 +4,6 @@ using Antlr4.Runtime.Atn;
 using Antlr4.Runtime.Misc;
 using DFA = Antlr4.Runtime.Dfa.DFA;
 
-using Array = System.Array;
-using CLSCompliant = System.CLSCompliantAttribute;
-using Console = System.Console;
-using Exception = System.Exception;
-using GeneratedCodeAttribute = System.CodeDom.Compiler.GeneratedCodeAttribute;
-using StringBuilder = System.Text.StringBuilder;
-
- 
 namespace com.obnefen.esper.grammar.@internal.generated {
 
 public partial class EsperEPL2GrammarParser : Parser {
