@@ -6,9 +6,7 @@ namespace com.obnefen.esper.grammar.@internal.generated
 
     using Parser = Antlr4.Runtime.Parser;
     using IToken = Antlr4.Runtime.IToken;
-    using IParseTreeListener = Antlr4.Runtime.Tree.IParseTreeListener;
     using ParserRuleContext = Antlr4.Runtime.ParserRuleContext;
-    using ITerminalNode = Antlr4.Runtime.Tree.ITerminalNode;
 
     public partial class EsperEPL2GrammarParser : Parser
     {

@@ -3,7 +3,6 @@ namespace com.obnefen.esper.grammar.@internal.generated
     using Antlr4.Runtime;
     using Antlr4.Runtime.Misc;
     using Antlr4.Runtime.Tree;
-    using IToken = Antlr4.Runtime.IToken;
     using DFA = Antlr4.Runtime.Dfa.DFA;
 
     using Antlr4.Runtime.Atn;

@@ -4,8 +4,6 @@ namespace com.obnefen.esper.grammar.@internal.generated
 	using Antlr4.Runtime.Atn;
 	using Antlr4.Runtime.Misc;
 	using DFA = Antlr4.Runtime.Dfa.DFA;
-	using NoViableAltException = Antlr4.Runtime.NoViableAltException;
-	using RecognitionException = Antlr4.Runtime.RecognitionException;
 
 	public partial class EsperEPL2GrammarParser : Parser
 	{

@@ -4,10 +4,7 @@ using DFA = Antlr4.Runtime.Dfa.DFA;
 using Antlr4.Runtime;
 using Antlr4.Runtime.Atn;
 using Antlr4.Runtime.Misc;
-using Parser = Antlr4.Runtime.Parser;
 using Antlr4.Runtime.Tree;
-using IParseTreeListener = Antlr4.Runtime.Tree.IParseTreeListener;
-using IToken = Antlr4.Runtime.IToken;
 
 namespace com.obnefen.esper.grammar.@internal.generated
 {

@@ -3,7 +3,6 @@ using Antlr4.Runtime.Atn;
 using Antlr4.Runtime.Misc;
 using Antlr4.Runtime.Tree;
 using DFA = Antlr4.Runtime.Dfa.DFA;
-using IToken = Antlr4.Runtime.IToken;
 
 namespace com.obnefen.esper.grammar.@internal.generated
 {
